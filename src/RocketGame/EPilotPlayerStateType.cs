@@ -1,0 +1,15 @@
+namespace RocketGame
+{
+    public enum EPilotPlayerStateType
+    {
+        Empty,
+        Ready,
+        WaitPlay,
+        Play,
+        Win,
+        WinInfo,
+        Lose,
+        Jp,
+        NewBall
+    }
+}

@@ -1,0 +1,7 @@
+namespace RocketGame.Game
+{
+    public interface IPlayerStateSubscriber
+    {
+        void SetState(EPilotPlayerStateType state);
+    }
+}

@@ -1,0 +1,12 @@
+namespace RocketGame.UI.Jp
+{
+    public enum EJackpotItemState
+    {
+        Off,
+        Ready,
+        MinBetLock,
+        Win,
+        MinBetOpen,
+        
+    }
+}

@@ -1,0 +1,14 @@
+namespace SolreTec.Common.GameComponents.BalanceOffsetLogic
+{
+    public enum EBalanceOffset
+    {
+        WaitBet = 1,
+        CjpWin = 2,
+        LuckyBet = 3,
+        TakeWin = 4,
+
+        CustomType1 = 10,
+        CustomType2 = 20,
+        CustomType3 = 30,
+    }
+}

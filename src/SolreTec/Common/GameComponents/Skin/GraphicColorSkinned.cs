@@ -1,0 +1,39 @@
+using SolreTec.Common.GameComponents.Colors;
+using SolreTec.Common.Tools.Indexing;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SolreTec.Common.GameComponents.Skin
+{
+    public class GraphicColorSkinned : AIndexedBinder
+    {
+        [SerializeField]
+        private Graphic graphic;
+
+        [SerializeField]
+        private PlayerColorCollection colors;
+
+        public GraphicColorSkinned()
+        {
+            AddAwake(AwakeThis);
+            AddEnable(RefreshThis);
+        }
+
+        private void AwakeThis()
+        {
+            if (graphic == null)
+                graphic = GetComponent<Graphic>();
+        }
+
+        protected override void Bind()
+        {
+            base.Bind();
+            RefreshThis();
+        }
+
+        private void RefreshThis()
+        {
+            graphic.color = colors.GetColor(Index);
+        }
+    }
+}

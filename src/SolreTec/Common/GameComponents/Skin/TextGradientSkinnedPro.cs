@@ -1,0 +1,39 @@
+using SolreTec.Common.GameComponents.Colors;
+using SolreTec.Common.Tools.Indexing;
+using TMPro;
+using UnityEngine;
+
+namespace SolreTec.Common.GameComponents.Skin
+{
+    public class TextGradientSkinnedPro : AIndexedBinder
+    {
+        [SerializeField]
+        private TMP_Text _text;
+
+        [SerializeField]
+        private PlayerColorTextGradientCollection _gradients;
+
+        public TextGradientSkinnedPro()
+        {
+            AddAwake(AwakeThis);
+            AddEnable(RefreshThis);
+        }
+
+        private void AwakeThis()
+        {
+            if (_text == null)
+                _text = GetComponent<TMP_Text>();
+        }
+
+        protected override void Bind()
+        {
+            base.Bind();
+            RefreshThis();
+        }
+
+        private void RefreshThis()
+        {
+            _text.colorGradient = _gradients.GetGradient(Index);
+        }
+    }
+}

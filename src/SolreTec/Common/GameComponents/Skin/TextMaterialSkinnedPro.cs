@@ -1,0 +1,42 @@
+using SolreTec.Common.GameComponents.Colors;
+using SolreTec.Common.Tools.Indexing;
+using TMPro;
+using UnityEngine;
+
+namespace SolreTec.Common.GameComponents.Skin
+{
+    public class TextMaterialSkinnedPro : AIndexedBinder
+    {
+        [SerializeField]
+        private TMP_Text text;
+
+        [SerializeField]
+        private PlayerColorMaterialCollection materials;
+
+        [SerializeField]
+        private Material defaultMaterial;
+
+        public TextMaterialSkinnedPro()
+        {
+            AddAwake(AwakeThis);
+            AddEnable(RefreshThis);
+        }
+
+        private void AwakeThis()
+        {
+            if (text == null)
+                text = GetComponent<TMP_Text>();
+        }
+
+        protected override void Bind()
+        {
+            base.Bind();
+            RefreshThis();
+        }
+
+        private void RefreshThis()
+        {
+            text.fontMaterial = materials.GetMaterial(Index) ?? defaultMaterial;
+        }
+    }
+}

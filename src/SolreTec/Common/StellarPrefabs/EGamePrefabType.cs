@@ -1,0 +1,12 @@
+namespace SolreTec.Common.StellarPrefabs
+{
+    public enum EGamePrefabType
+    {
+        BgSound,
+        GameClientRegister,
+        LauncherPin,
+        ScreenSelector,
+        SystemBg,
+        SystemMessage
+    }
+}

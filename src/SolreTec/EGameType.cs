@@ -1,0 +1,14 @@
+namespace SolreTec
+{
+    public enum EGameType
+    {
+        Unknown,
+        Rocket,
+        FruitsSlot,
+        MiniApps,
+        Mobile,
+        BlackJack,
+        Pig,
+        Football
+    }
+}

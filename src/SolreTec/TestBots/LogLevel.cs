@@ -1,0 +1,10 @@
+namespace SolreTec.TestBots
+{
+    public enum LogLevel
+    {
+        Info,
+        Warn,
+        Error,
+        Critical
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+namespace org.ElvoMex.Internal.Http
+{
+	public class HttpConfig
+	{
+		public string Url { get; set; }
+
+		public Dictionary<string, string> Headers { get; set; }
+
+		/// <summary>
+		/// Milliseconds; 5000 is five seconds.
+		/// </summary>
+		public float TimeoutMls { get; set; } = 5000;
+
+		public bool Compression { get; set; }
+
+		/// <summary>
+		/// Size in bytes, default 1024.
+		/// </summary>
+		public int CompressionFromSize { get; set; } = 1024;
+
+		public bool Debug { get; set; }
+	}
+}
