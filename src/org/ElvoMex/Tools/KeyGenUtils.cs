@@ -14,7 +14,7 @@ namespace org.ElvoMex.Tools
         }
 
         // Converts a hexadecimal string into a byte array
-        public static byte[] StringToByteArray(string hex)
+        public static byte[] StringToByteArray(this string hex)
         {
             // Two hex digits per byte, so "0aFF" gives {0x0A, 0xFF}. An odd-length string makes
             // the final Substring throw.
