@@ -5,6 +5,7 @@ using Google.Protobuf.Collections;
 using SolreTec.Common.Internal.Middleware;
 using SolreTec.Internal.Proto.GalleNo;
 using ZalmeNo.Internal.Proto.Stellar;
+using PBalance = ZalmeNo.Internal.Proto.Stellar.PBalance;
 
 namespace SolreTec.Common.Internal.Client
 {

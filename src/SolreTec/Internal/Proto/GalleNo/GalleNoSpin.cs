@@ -246,7 +246,7 @@ public sealed class PWinObject : pb::IMessage<PWinObject>
 
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 1;
-  private PWinObjectTypes type_ = PWinObjectTypes.PWinOT_Magnification;
+  private PWinObjectTypes type_ = PWinObjectTypes.WinObjectTypesLine;
 
   /// <summary>Field number for the "index" field.</summary>
   public const int IndexFieldNumber = 2;
@@ -395,7 +395,7 @@ public sealed class PWinObject : pb::IMessage<PWinObject>
   /// <inheritdoc />
   public override int GetHashCode() {
     int hash = 1;
-    if (Type != PWinObjectTypes.PWinOT_Magnification) hash ^= Type.GetHashCode();
+    if (Type != PWinObjectTypes.WinObjectTypesLine) hash ^= Type.GetHashCode();
     if (Index != 0) hash ^= Index.GetHashCode();
     if (Symbol != 0) hash ^= Symbol.GetHashCode();
     hash ^= matrix_.GetHashCode();
@@ -418,7 +418,7 @@ public sealed class PWinObject : pb::IMessage<PWinObject>
   }
 
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Type != PWinObjectTypes.PWinOT_Magnification) {
+    if (Type != PWinObjectTypes.WinObjectTypesLine) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Type);
     }
@@ -447,7 +447,7 @@ public sealed class PWinObject : pb::IMessage<PWinObject>
   /// <inheritdoc />
   public int CalculateSize() {
     int size = 0;
-    if (Type != PWinObjectTypes.PWinOT_Magnification) {
+    if (Type != PWinObjectTypes.WinObjectTypesLine) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     if (Index != 0) {
@@ -474,7 +474,7 @@ public sealed class PWinObject : pb::IMessage<PWinObject>
     if (other == null) {
       return;
     }
-    if (other.Type != PWinObjectTypes.PWinOT_Magnification) {
+    if (other.Type != PWinObjectTypes.WinObjectTypesLine) {
       Type = other.Type;
     }
     if (other.Index != 0) {
@@ -552,7 +552,7 @@ public sealed class PWinBonus : pb::IMessage<PWinBonus>
 
   /// <summary>Field number for the "type" field.</summary>
   public const int TypeFieldNumber = 1;
-  private PWinBonusTypes type_ = PWinBonusTypes.PT_UnKnown;
+  private PWinBonusTypes type_ = PWinBonusTypes.WinBonusTypesUndefined;
 
   /// <summary>Field number for the "bonus" field.</summary>
   public const int BonusFieldNumber = 2;
@@ -612,7 +612,7 @@ public sealed class PWinBonus : pb::IMessage<PWinBonus>
   /// <inheritdoc />
   public override int GetHashCode() {
     int hash = 1;
-    if (Type != PWinBonusTypes.PT_UnKnown) hash ^= Type.GetHashCode();
+    if (Type != PWinBonusTypes.WinBonusTypesUndefined) hash ^= Type.GetHashCode();
     hash ^= bonus_.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -631,7 +631,7 @@ public sealed class PWinBonus : pb::IMessage<PWinBonus>
   }
 
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Type != PWinBonusTypes.PT_UnKnown) {
+    if (Type != PWinBonusTypes.WinBonusTypesUndefined) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Type);
     }
@@ -644,7 +644,7 @@ public sealed class PWinBonus : pb::IMessage<PWinBonus>
   /// <inheritdoc />
   public int CalculateSize() {
     int size = 0;
-    if (Type != PWinBonusTypes.PT_UnKnown) {
+    if (Type != PWinBonusTypes.WinBonusTypesUndefined) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     size += bonus_.CalculateSize(_repeated_bonus_codec);
@@ -659,7 +659,7 @@ public sealed class PWinBonus : pb::IMessage<PWinBonus>
     if (other == null) {
       return;
     }
-    if (other.Type != PWinBonusTypes.PT_UnKnown) {
+    if (other.Type != PWinBonusTypes.WinBonusTypesUndefined) {
       Type = other.Type;
     }
     bonus_.Add(other.bonus_);

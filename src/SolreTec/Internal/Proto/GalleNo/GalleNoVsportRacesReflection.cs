@@ -263,7 +263,7 @@ public sealed class PRacesState : pb::IMessage<PRacesState>
     if (Id != 0UL) hash ^= Id.GetHashCode();
     if (Name.Length != 0) hash ^= Name.GetHashCode();
     if (Round != 0UL) hash ^= Round.GetHashCode();
-    if (State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.PRacesGeneratorPhaseBet) hash ^= State.GetHashCode();
+    if (State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.Bet) hash ^= State.GetHashCode();
     hash ^= result_.GetHashCode();
     if (coefficients_ != null) hash ^= Coefficients.GetHashCode();
     if (NextStateAt != 0L) hash ^= NextStateAt.GetHashCode();
@@ -302,7 +302,7 @@ public sealed class PRacesState : pb::IMessage<PRacesState>
       output.WriteRawTag(24);
       output.WriteUInt64(Round);
     }
-    if (State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.PRacesGeneratorPhaseBet) {
+    if (State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.Bet) {
       output.WriteRawTag(32);
       output.WriteEnum((int) State);
     }
@@ -341,7 +341,7 @@ public sealed class PRacesState : pb::IMessage<PRacesState>
     if (Round != 0UL) {
       size += 1 + pb::CodedOutputStream.ComputeUInt64Size(Round);
     }
-    if (State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.PRacesGeneratorPhaseBet) {
+    if (State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.Bet) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
     }
     size += result_.CalculateSize(_repeated_result_codec);
@@ -378,7 +378,7 @@ public sealed class PRacesState : pb::IMessage<PRacesState>
     if (other.Round != 0UL) {
       Round = other.Round;
     }
-    if (other.State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.PRacesGeneratorPhaseBet) {
+    if (other.State != global::SolreTec.Internal.Proto.GalleNo.PRacesGeneratorPhase.Bet) {
       State = other.State;
     }
     result_.Add(other.result_);

@@ -64,7 +64,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
     return new PKenoReceiptPosition(this);
   }
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int BetIdFieldNumber = 1;
@@ -80,7 +79,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "game" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int GameFieldNumber = 2;
@@ -96,7 +94,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "round" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int RoundFieldNumber = 3;
@@ -112,7 +109,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "bet_amount" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int BetAmountFieldNumber = 4;
@@ -128,7 +124,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "kf" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int KfFieldNumber = 5;
@@ -144,7 +139,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "win" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int WinFieldNumber = 6;
@@ -160,7 +154,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "status" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int StatusFieldNumber = 7;
@@ -176,7 +169,6 @@ public sealed class PKenoReceiptPosition : pb::IMessage<PKenoReceiptPosition>
   }
 
   /// <summary>Field number for the "numbers" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int NumbersFieldNumber = 20;

@@ -59,7 +59,6 @@ public sealed class PModulePenaltyState : pb::IMessage<PModulePenaltyState>
   }
 
   /// <summary>Field number for the "bets" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int BetsFieldNumber = 1;
@@ -74,7 +73,6 @@ public sealed class PModulePenaltyState : pb::IMessage<PModulePenaltyState>
   }
 
   /// <summary>Field number for the "is_dirty" field.</summary>
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public const int IsDirtyFieldNumber = 2;

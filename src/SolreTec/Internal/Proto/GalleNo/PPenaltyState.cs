@@ -235,7 +235,7 @@ namespace SolreTec.Internal.Proto.GalleNo
                 hash ^= Name.GetHashCode();
             if (Round != 0UL)
                 hash ^= Round.GetHashCode();
-            if (State != PPenaltyGeneratorPhase.Ready)
+            if (State != PPenaltyGeneratorPhase.Bet)
                 hash ^= State.GetHashCode();
             if (Result != 0)
                 hash ^= Result.GetHashCode();
@@ -281,7 +281,7 @@ namespace SolreTec.Internal.Proto.GalleNo
                 output.WriteRawTag(24);
                 output.WriteUInt64(Round);
             }
-            if (State != PPenaltyGeneratorPhase.Ready) {
+            if (State != PPenaltyGeneratorPhase.Bet) {
                 output.WriteRawTag(32);
                 output.WriteEnum((int) State);
             }
@@ -320,7 +320,7 @@ namespace SolreTec.Internal.Proto.GalleNo
             if (Round != 0UL) {
                 size += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt64Size(Round);
             }
-            if (State != PPenaltyGeneratorPhase.Ready) {
+            if (State != PPenaltyGeneratorPhase.Bet) {
                 size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) State);
             }
             if (Result != 0) {
@@ -357,7 +357,7 @@ namespace SolreTec.Internal.Proto.GalleNo
             if (other.Round != 0UL) {
                 Round = other.Round;
             }
-            if (other.State != PPenaltyGeneratorPhase.Ready) {
+            if (other.State != PPenaltyGeneratorPhase.Bet) {
                 State = other.State;
             }
             if (other.Result != 0) {

@@ -126,7 +126,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 7;
-    private global::SolreTec.Internal.Proto.GalleNo.PSpinType type_ = global::SolreTec.Internal.Proto.GalleNo.PSpinType.Unknown;
+    private global::SolreTec.Internal.Proto.GalleNo.PSpinType type_ = global::SolreTec.Internal.Proto.GalleNo.PSpinType.Undefined;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::SolreTec.Internal.Proto.GalleNo.PSpinType Type {
       get { return type_; }
@@ -211,7 +211,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
 
     /// <summary>Field number for the "state" field.</summary>
     public const int StateFieldNumber = 15;
-    private global::SolreTec.Internal.Proto.GalleNo.PSpinStates state_ = global::SolreTec.Internal.Proto.GalleNo.PSpinStates.None;
+    private global::SolreTec.Internal.Proto.GalleNo.PSpinStates state_ = global::SolreTec.Internal.Proto.GalleNo.PSpinStates.Undefined;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::SolreTec.Internal.Proto.GalleNo.PSpinStates State {
       get { return state_; }
@@ -328,7 +328,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       if (Line != 0) hash ^= Line.GetHashCode();
       if (Bet != 0) hash ^= Bet.GetHashCode();
       if (Ver.Length != 0) hash ^= Ver.GetHashCode();
-      if (Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Unknown) hash ^= Type.GetHashCode();
+      if (Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Undefined) hash ^= Type.GetHashCode();
       if (Cost != 0L) hash ^= Cost.GetHashCode();
       if (Time != 0L) hash ^= Time.GetHashCode();
       if (Win != 0UL) hash ^= Win.GetHashCode();
@@ -336,7 +336,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       hash ^= reels_.GetHashCode();
       hash ^= reelsAdd_.GetHashCode();
       hash ^= events_.GetHashCode();
-      if (State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.None) hash ^= State.GetHashCode();
+      if (State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.Undefined) hash ^= State.GetHashCode();
       hash ^= winObjects_.GetHashCode();
       hash ^= freeGames_.GetHashCode();
       if (extra_ != null) hash ^= Extra.GetHashCode();
@@ -385,7 +385,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
         output.WriteRawTag(50);
         output.WriteString(Ver);
       }
-      if (Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Unknown) {
+      if (Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Undefined) {
         output.WriteRawTag(56);
         output.WriteEnum((int) Type);
       }
@@ -408,7 +408,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       reels_.WriteTo(ref output, _repeated_reels_codec);
       reelsAdd_.WriteTo(ref output, _repeated_reelsAdd_codec);
       events_.WriteTo(ref output, _repeated_events_codec);
-      if (State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.None) {
+      if (State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.Undefined) {
         output.WriteRawTag(120);
         output.WriteEnum((int) State);
       }
@@ -450,7 +450,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       if (Ver.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Ver);
       }
-      if (Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Unknown) {
+      if (Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Undefined) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (Cost != 0L) {
@@ -468,7 +468,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       size += reels_.CalculateSize(_repeated_reels_codec);
       size += reelsAdd_.CalculateSize(_repeated_reelsAdd_codec);
       size += events_.CalculateSize(_repeated_events_codec);
-      if (State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.None) {
+      if (State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.Undefined) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
       }
       size += winObjects_.CalculateSize(_repeated_winObjects_codec);
@@ -510,7 +510,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       if (other.Ver.Length != 0) {
         Ver = other.Ver;
       }
-      if (other.Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Unknown) {
+      if (other.Type != global::SolreTec.Internal.Proto.GalleNo.PSpinType.Undefined) {
         Type = other.Type;
       }
       if (other.Cost != 0L) {
@@ -528,7 +528,7 @@ namespace SolreTec.Internal.Proto.GalleNo {
       reels_.Add(other.reels_);
       reelsAdd_.Add(other.reelsAdd_);
       events_.Add(other.events_);
-      if (other.State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.None) {
+      if (other.State != global::SolreTec.Internal.Proto.GalleNo.PSpinStates.Undefined) {
         State = other.State;
       }
       winObjects_.Add(other.winObjects_);
