@@ -3,6 +3,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Threading;
 using UnityEngine.SceneManagement;
 
@@ -41,6 +42,8 @@ namespace UnityEngine
 			foreach (var c in coroutines.ToArray())
 				if (!c.done && c.frame < Time.frameCount) c.Step();
 			coroutines.RemoveAll(c => c.done);
+			try { UI.LayoutRebuilder.Rebuild(behaviours.OfType<UI.LayoutGroup>()); }
+			catch (Exception e) { Debug.LogException(e); }
 			var due = Doomed.FindAll(d => d.at <= Time.time);
 			Doomed.RemoveAll(d => d.at <= Time.time);
 			foreach (var d in due) Kill(d.obj);
