@@ -80,7 +80,7 @@ namespace UnityEngine
 						f.SetValue(d, CopyValue(f.GetValue(s), map));
 		}
 
-		private static bool Serializable(Type t) =>
+		internal static bool Serializable(Type t) =>
 			t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)
 			|| (t.IsArray ? t.GetArrayRank() == 1 && Serializable(t.GetElementType())
 				: t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) ? Serializable(t.GetGenericArguments()[0])
