@@ -5,12 +5,12 @@ namespace org.ElvoMex.Core
     /// </summary>
     public static class Log
     {
-        public static void Debug(string message) => UnityEngine.Debug.Log("[DEBUG] " + message);
+        public static void Debug(object message) => UnityEngine.Debug.Log("[DEBUG] " + message);
 
-        public static void Info(string message) => UnityEngine.Debug.Log(message);
+        public static void Info(object message) => UnityEngine.Debug.Log(message);
 
-        public static void Warn(string message) => UnityEngine.Debug.LogWarning(message);
+        public static void Warn(object message) => UnityEngine.Debug.LogWarning(message);
 
-        public static void Error(string message) => UnityEngine.Debug.LogError(message);
+        public static void Error(object message) => UnityEngine.Debug.LogError(message);
     }
 }
