@@ -1,0 +1,12 @@
+namespace org.ElvoMex.Tools.Anims
+{
+    public enum EEasingType
+    {
+        Linear,
+        QuadEaseIn,
+        QuadEaseOut,
+        QuadEaseInOut,
+        CircEaseIn,
+        CircEaseOut
+    }
+}
