@@ -13,7 +13,7 @@ namespace UniRx
 		/// <summary>Actions go through EngineLoop.Post and run in the first frame whose Time.time reaches their due time.</summary>
 		public static IScheduler MainThread { get; } = new MainThreadScheduler();
 
-		private sealed class MainThreadScheduler : IScheduler, ISchedulerPeriodic
+		private sealed class MainThreadScheduler : IScheduler
 		{
 			public DateTimeOffset Now => DateTimeOffset.UtcNow;
 
@@ -34,25 +34,6 @@ namespace UniRx
 				}
 				EngineLoop.Post(Run);
 				return result;
-			}
-
-			public IDisposable SchedulePeriodic<TState>(TState state, TimeSpan period, Func<TState, TState> action)
-			{
-				var cancel = new BooleanDisposable();
-				var step = (float)period.TotalSeconds;
-				var due = Time.time + step;
-				void Run()
-				{
-					if (cancel.IsDisposed) return;
-					if (Time.time >= due)
-					{
-						due += step;
-						state = action(state);
-					}
-					EngineLoop.Post(Run);
-				}
-				EngineLoop.Post(Run);
-				return cancel;
 			}
 		}
 	}
