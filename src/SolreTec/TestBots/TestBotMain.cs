@@ -181,12 +181,12 @@ namespace SolreTec.TestBots
 
         public static List<TestDeviceInfo> LoadAllOnlyTokens()
         {
-            var devicesPath = Path.Combine(TestCfg.Path, "devices");
+            var devicesPath = System.IO.Path.Combine(TestCfg.Path, "devices");
             var list = new List<TestDeviceInfo>();
             if (!Directory.Exists(devicesPath))
                 return list;
             
-            devicesPath = Path.Combine(devicesPath, "tokens.txt");
+            devicesPath = System.IO.Path.Combine(devicesPath, "tokens.txt");
             var lines = File.ReadAllLines(devicesPath);
             foreach (var line in lines)
             {
@@ -203,7 +203,7 @@ namespace SolreTec.TestBots
 
         public static List<TestDeviceInfo> LoadAllManyTokens()
         {
-            var devicesPath = Path.Combine(TestCfg.Path, "devices");
+            var devicesPath = System.IO.Path.Combine(TestCfg.Path, "devices");
             var list = new List<TestDeviceInfo>();
             if (!Directory.Exists(devicesPath))
                 return list;
@@ -249,7 +249,7 @@ namespace SolreTec.TestBots
                 count = PlayerPrefs.GetInt("TestEnableCount") + 1;
             }
             PlayerPrefs.SetInt("TestEnableCount", count);
-            TestCfg.PathResult = Path.Combine(TestCfg.Path, "result", $"test_{count}");
+            TestCfg.PathResult = System.IO.Path.Combine(TestCfg.Path, "result", $"test_{count}");
             if (!Directory.Exists(TestCfg.PathResult))
             {
                 Directory.CreateDirectory(TestCfg.PathResult);
@@ -306,7 +306,7 @@ namespace SolreTec.TestBots
 
         private void SaveDataFile(System.Text.StringBuilder sb)
         {
-            var pathData = Path.Combine(TestCfg.PathResult, "ResultLogs");
+            var pathData = System.IO.Path.Combine(TestCfg.PathResult, "ResultLogs");
             var prefix = "result";
             if (!Directory.Exists(pathData))
             {
@@ -315,7 +315,7 @@ namespace SolreTec.TestBots
             var timestamp = DateTime.Now.ToString("yyyyMMdd_HHmmss");
             var fileName = prefix + "_" + timestamp + ".txt";
 
-            File.WriteAllText(Path.Combine(pathData, fileName), sb.ToString().Replace('\u00A0', ' '));
+            File.WriteAllText(System.IO.Path.Combine(pathData, fileName), sb.ToString().Replace('\u00A0', ' '));
 
             var files = Directory.GetFiles(pathData, prefix + "_*.txt")
                 .Select(f => new FileInfo(f))

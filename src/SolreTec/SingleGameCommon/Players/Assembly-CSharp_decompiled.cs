@@ -77,7 +77,7 @@ namespace SolreTec.SingleGameCommon.Players
 			{
 				Unbind();
 				InitFsm(index);
-				Model.Set(CommonUtils.Field(index, "GameStats"), new GameStats());
+				Model.Set(CommonUtils.Field(index, "GameStats"), new GameStats.GameStats());
 				_indexCurrent = index;
 				SetIndexToComponents();
 				Bind();

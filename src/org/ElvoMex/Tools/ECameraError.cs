@@ -1,0 +1,11 @@
+namespace org.ElvoMex.Tools
+{
+    public enum ECameraError
+    {
+        PermissionDenied,
+        CameraNotFound,
+        CameraNotSupported,
+        CameraError,
+        Cancelled
+    }
+}

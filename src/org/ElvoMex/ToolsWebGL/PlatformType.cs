@@ -1,0 +1,11 @@
+namespace org.ElvoMex.ToolsWebGL
+{
+    public enum PlatformType
+    {
+        Unknown,
+        iOS,
+        Android,
+        OtherMobile,
+        PC
+    }
+}
