@@ -8,6 +8,7 @@ namespace TMPro
 	{
 		public virtual string text { get; set; }
 		public Material fontMaterial { get; set; }
+		public float fontSize { get; set; } = 36f;
 		public VertexGradient colorGradient { get; set; }
 	}
 

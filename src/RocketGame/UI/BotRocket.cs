@@ -33,7 +33,7 @@ namespace RocketGame.UI
         {
             _tName.text = playerName;
             _tValue.text = isWin ? winValue : betValue;
-            _tStatus.text = Translation.Text.Get(isWin ? "app.game.bots.win" : "app.game.bots.play");
+            _tStatus.text = org.ElvoMex.Core.Translation.Text.Get(isWin ? "app.game.bots.win" : "app.game.bots.play");
 
             _state = (isWin ? _win : _play).GetPlayerData(player, mobile);
 

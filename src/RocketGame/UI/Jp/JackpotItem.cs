@@ -71,7 +71,7 @@ namespace RocketGame.UI.Jp
 			JackpotId = data.JackpotId;
 			_currentView.SetMinBet((long)data.MinBet);
 
-			if (_currentView.CurrentStateType == EJackpotItemState.None)
+			if (_currentView.CurrentStateType == EJackpotItemState.Off)
 			{
 				_currentView.SetState(EJackpotItemState.Ready);
 			}

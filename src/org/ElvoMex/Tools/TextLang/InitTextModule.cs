@@ -56,7 +56,7 @@ namespace org.ElvoMex.Tools.TextLang
             // Set default language for formatting plural forms
             var pluginLocalizationFormatter = SmartFormat.Smart.Default.GetFormatterExtension<SmartFormat.Extensions.PluralLocalizationFormatter>();
             // Plural rules stay English whatever language was chosen.
-            pluginLocalizationFormatter.DefaultTwoLetterISOLanguageName = defaultTwoLetterLanguage;  
+            CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(defaultTwoLetterLanguage);
 
             // Only the calling thread is affected. Formatting there uses en-US rules, e.g. 1.5
             // rather than 1,5.

@@ -1,0 +1,10 @@
+namespace org.ElvoMex.Tools.Buttons.ButtonWithAnimator
+{
+    public enum BtnStateAnimType
+    {
+        Normal,
+        Hover,
+        Pressed,
+        Disable
+    }
+}
