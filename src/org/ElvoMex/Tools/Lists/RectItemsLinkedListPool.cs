@@ -33,10 +33,11 @@ namespace org.ElvoMex.Tools.Lists
         {
             for (int i = 0; i < data.Count; i++)
             {
-                if (i == _items.Count)
+                bool made = i == _items.Count;
+                if (made)
                     _items.Add(Instantiate(_prefab, _prefab.transform.parent));
                 var item = _items[i];
-                if (!item.GameObject.activeSelf)
+                if (made || !item.GameObject.activeSelf)
                 {
                     item.transform.localPosition = GetPosItem(i);
                     item.GameObject.SetActive(true);
