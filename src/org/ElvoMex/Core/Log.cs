@@ -12,5 +12,7 @@ namespace org.ElvoMex.Core
         public static void Warn(string message) => UnityEngine.Debug.LogWarning(message);
 
         public static void Error(string message) => UnityEngine.Debug.LogError(message);
+
+        public static void Error(System.Exception exception) => UnityEngine.Debug.LogError(exception);
     }
 }

@@ -1,0 +1,8 @@
+namespace SolreTec.Common.Internal.Client
+{
+    public enum UrlType
+    {
+        Release,
+        Test
+    }
+}

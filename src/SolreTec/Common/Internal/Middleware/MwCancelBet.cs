@@ -1,0 +1,10 @@
+namespace SolreTec.Common.Internal.Middleware
+{
+    public class MwCancelBet
+    {
+        public long BetId { get; set; }
+        public int Place { get; set; }
+
+        public override string ToString() => $"[CancelBet id={BetId} place={Place}]";
+    }
+}

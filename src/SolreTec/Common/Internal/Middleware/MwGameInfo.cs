@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace SolreTec.Common.Internal.Middleware
+{
+    public class MwGameInfo
+    {
+        public int[] AvailableBets { get; set; }
+        public string ValueFormat { get; set; }
+        public List<string> Messages { get; set; }
+        public string StateName { get; set; }
+        public string Language { get; set; }
+        public string LogoUrl { get; set; }
+        public bool DisableLogo { get; set; }
+        public bool ShowDisclaimer { get; set; }
+        public string BannerUrl { get; set; }
+        public long Referrer { get; set; }
+        public List<string> Flags { get; set; }
+        public bool IsLightBlockHomePlay { get; set; }
+        public bool IsHardBlockHomePlay { get; set; }
+        public int DefaultBet { get; set; }
+        public MwGameSkin Skin { get; set; }
+
+        public override string ToString() =>
+            $"[Info bets=[{string.Join(", ", AvailableBets ?? new int[0])}] default={DefaultBet} format=\"{ValueFormat}\" lang={Language}{(Skin == null ? "" : " skin=" + Skin)}]";
+    }
+}

@@ -1,0 +1,14 @@
+namespace SolreTec.Common.Internal.Middleware
+{
+    public class MwTakeBet
+    {
+        public long BetId { get; set; }
+        public int Place { get; set; }
+        public long Tick { get; set; }
+        public long StateKf { get; set; }
+        public long Value { get; set; }
+
+        public override string ToString() =>
+            $"[TakeBet id={BetId} place={Place} tick={Tick} stateKf={StateKf} value={Value}]";
+    }
+}
