@@ -475,7 +475,8 @@ namespace org.ElvoMex.Internal.Transports
                     // Явное ожидание завершения reader-потока, чтобы не тащить гонки и висячие сокеты
                     if (_readerThread != null && _readerThread.IsAlive)
                     {
-                        _readerThread.Join(THREAD_JOIN_TIMEOUT_MS);
+                        if (_readerThread != Thread.CurrentThread)
+                            _readerThread.Join(THREAD_JOIN_TIMEOUT_MS);
                         _readerThread = null;
                     }
                 }
