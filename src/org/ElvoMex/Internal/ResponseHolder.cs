@@ -32,7 +32,5 @@ namespace org.ElvoMex.Internal
             observer.OnCompleted();
             return true;
         }
-
-        public void Cancel() => _observer = null;
     }
 }
