@@ -33,8 +33,9 @@ namespace Tests
         {
             var stream = (await _listener.AcceptTcpClientAsync()).GetStream();
             var head = new StringBuilder();
-            while (!head.ToString().EndsWith("\r\n\r\n"))
-                head.Append((char)stream.ReadByte());
+            var one = new byte[1];
+            while (!head.ToString().EndsWith("\r\n\r\n") && await stream.ReadAsync(one) == 1)
+                head.Append((char)one[0]);
             var key = Regex.Match(head.ToString(), @"Sec-WebSocket-Key:\s*(\S+)", RegexOptions.IgnoreCase).Groups[1].Value;
             var accept = Convert.ToBase64String(SHA1.HashData(Encoding.ASCII.GetBytes(key + "258EAFA5-E914-47DA-95CA-C5AB0DC85B11")));
             await stream.WriteAsync(Encoding.ASCII.GetBytes(

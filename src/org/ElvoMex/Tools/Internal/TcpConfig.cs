@@ -19,7 +19,7 @@ namespace org.ElvoMex.Tools.Internal
         /// <summary>
         /// First reconnect delay; it doubles on each failed attempt up to MaxBackoffMs.
         /// </summary>
-        public int ReconnectDelayMls { get; set; } = 500;
+        public int ReconnectDelayMls { get; set; } = 1000;
         public int MaxBackoffMs { get; set; } = 10000;
 
         /// <summary>

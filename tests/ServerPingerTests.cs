@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using org.ElvoMex.Internal.Tools;
+using org.ElvoMex.Tools.Internal;
+using SolreTec.Common;
+using SolreTec.Common.Internal.Client;
+using SolreTec.Common.Internal.Middleware;
+using UnityEngine;
+using ZalmeNo.Internal.Proto.Stellar;
+using Xunit;
+
+namespace Tests
+{
+    public class ServerPingerTests : IDisposable
+    {
+        /// <summary>
+        /// Answers every request with its ping after a delay.
+        /// </summary>
+        private sealed class PingServer : IDisposable
+        {
+            private readonly WsPeer _peer = new WsPeer();
+            private int _connections;
+
+            public int Port => _peer.Port;
+            public int Connections => _connections;
+
+            public PingServer(int delayMs) => Task.Run(() => Serve(delayMs));
+
+            private async Task Serve(int delayMs)
+            {
+                var unpacker = new PacketUnPacker<PClientRequest>();
+                var packer = new PacketPacker<PClientResponse>();
+                while (true)
+                {
+                    var (_, socket) = await _peer.Accept();
+                    Interlocked.Increment(ref _connections);
+                    _ = Task.Run(async () =>
+                    {
+                        for (byte[] frame; (frame = await WsPeer.Receive(socket)) != null;)
+                        {
+                            var request = unpacker.Unpack(new ArraySegment<byte>(frame, 4, frame.Length - 4));
+                            await Task.Delay(delayMs);
+                            var response = packer.Pack(new PClientResponse { Trx = request.Trx, Ping = request.Ping });
+                            await WsPeer.Send(socket, BitConverter.GetBytes(response.Count).Concat(response).ToArray());
+                        }
+                    });
+                }
+            }
+
+            public void Dispose() => _peer.Dispose();
+        }
+
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "pinger-" + Guid.NewGuid().ToString("N"));
+        private readonly string _savedFolder = Cfg.PathInfoFolder;
+        private string SavePath => Path.Combine(_folder, "best_server.txt");
+
+        public ServerPingerTests()
+        {
+            EngineLoop.Reset();
+            Cfg.PathInfoFolder = _folder;
+            Cfg.TestMode = true;
+        }
+
+        public void Dispose()
+        {
+            Cfg.PathInfoFolder = _savedFolder;
+            Cfg.TestMode = false;
+            Cfg.AvailableConnections.Remove(UrlType.Test);
+            EngineLoop.Reset();
+            if (Directory.Exists(_folder))
+                Directory.Delete(_folder, true);
+        }
+
+        private static ServerAddressData FindBestServer(PingConfig config, int mainPort, int otherPort)
+        {
+            Cfg.AvailableConnections[UrlType.Test] = new List<ServerDataConnection>
+            {
+                new ServerDataConnection("localhost", tcpPort: mainPort), new ServerDataConnection("127.0.0.1", tcpPort: otherPort)
+            };
+            var token = InternalUtils.CreateTrx();
+            MwRequest Ping() => new MwRequest { Trx = InternalUtils.CreateTrx(), Token = token, Ping = new PPing { Time = (ulong)DateTime.Now.ToFileTime() } };
+            var client = new GameTcpClient(Ping, () => new MiddlewareConverter());
+            using var pinger = new ServerPinger(Ping, config);
+            ServerAddressData best = null;
+            pinger.FindBestServer(UrlType.Test, client).Subscribe(s => best = s);
+            Until.True(() => best != null, () =>
+            {
+                EngineLoop.RunRealtime(1f / 60);
+                client.Update(1f / 60);
+            }, 20000, "the best server");
+            client.Dispose();
+            return best;
+        }
+
+        [Fact]
+        public void TheMainServerUnderTheThresholdIsChosenAndSaved()
+        {
+            using var main = new PingServer(20);
+            using var other = new PingServer(0);
+
+            var best = FindBestServer(new PingConfig { ConnectionTimeout = 5000 }, main.Port, other.Port);
+
+            Assert.Equal(("localhost", main.Port), (best.Address, best.Port));
+            Assert.InRange(best.Ping, 20, 499);
+            Assert.Equal(0, other.Connections);
+            Assert.Equal("localhost", DataSaver.Load<ServerAddressData>(SavePath, false).Address);
+        }
+
+        [Fact]
+        public void AFasterServerPastTheMarginReplacesASlowMainServer()
+        {
+            using var main = new PingServer(150);
+            using var other = new PingServer(10);
+
+            var best = FindBestServer(new PingConfig { MainServerPingThreshold = 100, PingDifferentBetweenMainServer = 50, PingAttempts = 1, ConnectionTimeout = 5000 },
+                main.Port, other.Port);
+
+            Assert.Equal(("127.0.0.1", other.Port), (best.Address, best.Port));
+            Assert.InRange(best.Ping, 10, 99);
+            Assert.Equal("127.0.0.1", DataSaver.Load<ServerAddressData>(SavePath, false).Address);
+        }
+
+        [Fact]
+        public void WhenNoServerAnswersTheMainOneIsTheFallbackAndTheSavedChoiceIsRemoved()
+        {
+            DataSaver.Save(new ServerAddressData { Address = "old", Ip = "old", Port = 1, Ping = 5 }, SavePath, false);
+            int FreePort()
+            {
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
+                return port;
+            }
+
+            var best = FindBestServer(new PingConfig { ConnectionTimeout = 500 }, FreePort(), FreePort());
+
+            Assert.Equal("localhost", best.Address);
+            Assert.Equal(0, best.Ping);
+            Assert.False(File.Exists(SavePath));
+        }
+    }
+}
