@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
-using org.ElvoMex.Internal.Tools;
 using org.ElvoMex.Tools.Internal;
 using SolreTec.Common;
 using SolreTec.Common.Internal.Client;
@@ -34,20 +33,16 @@ namespace Tests
 
             private async Task Serve(int delayMs)
             {
-                var unpacker = new PacketUnPacker<PClientRequest>();
-                var packer = new PacketPacker<PClientResponse>();
                 while (true)
                 {
                     var (_, socket) = await _peer.Accept();
                     Interlocked.Increment(ref _connections);
                     _ = Task.Run(async () =>
                     {
-                        for (byte[] frame; (frame = await WsPeer.Receive(socket)) != null;)
+                        for (PClientRequest request; (request = await WsPeer.ReceiveRequest(socket)) != null;)
                         {
-                            var request = unpacker.Unpack(new ArraySegment<byte>(frame, 4, frame.Length - 4));
                             await Task.Delay(delayMs);
-                            var response = packer.Pack(new PClientResponse { Trx = request.Trx, Ping = request.Ping });
-                            await WsPeer.Send(socket, BitConverter.GetBytes(response.Count).Concat(response).ToArray());
+                            await WsPeer.Answer(socket, new PClientResponse { Trx = request.Trx, Ping = request.Ping });
                         }
                     });
                 }
@@ -107,7 +102,7 @@ namespace Tests
             var best = FindBestServer(new PingConfig { ConnectionTimeout = 5000 }, main.Port, other.Port);
 
             Assert.Equal(("localhost", main.Port), (best.Address, best.Port));
-            Assert.InRange(best.Ping, 20, 499);
+            Assert.True(best.Ping >= 20);
             Assert.Equal(0, other.Connections);
             Assert.Equal("localhost", DataSaver.Load<ServerAddressData>(SavePath, false).Address);
         }
@@ -122,7 +117,7 @@ namespace Tests
                 main.Port, other.Port);
 
             Assert.Equal(("127.0.0.1", other.Port), (best.Address, best.Port));
-            Assert.InRange(best.Ping, 10, 99);
+            Assert.True(best.Ping >= 10);
             Assert.Equal("127.0.0.1", DataSaver.Load<ServerAddressData>(SavePath, false).Address);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Net.WebSockets;
@@ -8,11 +9,13 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
+using org.ElvoMex.Internal.Tools;
+using ZalmeNo.Internal.Proto.Stellar;
 
 namespace Tests
 {
     /// <summary>
-    /// A WebSocket server on a free loopback port for the client's transports.
+    /// A WebSocket server on a free loopback port for the client's transports; frames of the game's protocol.
     /// </summary>
     public sealed class WsPeer : IDisposable
     {
@@ -57,7 +60,10 @@ namespace Tests
                 {
                     var part = await socket.ReceiveAsync(buffer, CancellationToken.None);
                     if (part.MessageType == WebSocketMessageType.Close)
+                    {
+                        await socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, null, CancellationToken.None);
                         return null;
+                    }
                     message.Write(buffer, 0, part.Count);
                     if (part.EndOfMessage)
                         return message.ToArray();
@@ -71,6 +77,18 @@ namespace Tests
 
         public static Task Send(WebSocket socket, byte[] data) =>
             socket.SendAsync(data, WebSocketMessageType.Binary, true, CancellationToken.None);
+
+        public static async Task<PClientRequest> ReceiveRequest(WebSocket socket)
+        {
+            var frame = await Receive(socket);
+            return frame == null ? null : new PacketUnPacker<PClientRequest>().Unpack(new ArraySegment<byte>(frame, 4, frame.Length - 4));
+        }
+
+        public static Task Answer(WebSocket socket, PClientResponse response)
+        {
+            var packet = new PacketPacker<PClientResponse>().Pack(response);
+            return Send(socket, BitConverter.GetBytes(packet.Count).Concat(packet).ToArray());
+        }
 
         public void Dispose() => _listener.Stop();
     }
