@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using org.ElvoMex.Tools.Internal;
@@ -24,19 +21,15 @@ namespace Tests
         private sealed class PingServer : IDisposable
         {
             private readonly WsPeer _peer = new WsPeer();
-            private int _connections;
-
             public int Port => _peer.Port;
-            public int Connections => _connections;
+            public int Connections;
 
-            public PingServer(int delayMs) => Task.Run(() => Serve(delayMs));
-
-            private async Task Serve(int delayMs)
+            public PingServer(int delayMs) => Task.Run(async () =>
             {
                 while (true)
                 {
                     var (_, socket) = await _peer.Accept();
-                    Interlocked.Increment(ref _connections);
+                    Interlocked.Increment(ref Connections);
                     _ = Task.Run(async () =>
                     {
                         for (PClientRequest request; (request = await WsPeer.ReceiveRequest(socket)) != null;)
@@ -46,7 +39,7 @@ namespace Tests
                         }
                     });
                 }
-            }
+            });
 
             public void Dispose() => _peer.Dispose();
         }
@@ -127,11 +120,8 @@ namespace Tests
             DataSaver.Save(new ServerAddressData { Address = "old", Ip = "old", Port = 1, Ping = 5 }, SavePath, false);
             int FreePort()
             {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
+                using var peer = new WsPeer();
+                return peer.Port;
             }
 
             var best = FindBestServer(new PingConfig { ConnectionTimeout = 500 }, FreePort(), FreePort());
