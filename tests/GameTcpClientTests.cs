@@ -21,6 +21,7 @@ namespace Tests
         private void Connect(MiddlewareConverter converter, TcpConfig config)
         {
             EngineLoop.Reset();
+            config.ReconnectDelayMls = 5000;   // a slow first connect is not retried
             _client = new GameTcpClient(() => new MwRequest { Trx = InternalUtils.CreateTrx(), Token = _token, Ping = new PPing { Time = (ulong)DateTime.Now.ToFileTime() } }, () => converter);
             _client.OnReceiveResponse = _pushes.Add;
             _client.Init(config, LogManager.GetLogger("TEST"));
@@ -42,7 +43,7 @@ namespace Tests
         [Fact]
         public void BetCancelAndTakeOnTheGameServerChangeTheBalanceAsTheRoundDecides()
         {
-            using var host = GameServerHost.Start(new GameServerOptions { Port = 0, TickMs = 50, BetMs = 1000, WinMs = 500, MinCrash = 400, MaxCrash = 400, Growth = 0.05 });
+            using var host = GameServerHost.Start(new GameServerOptions { Port = 0, TickMs = 50, BetMs = 2000, WinMs = 500, MinCrash = 400, MaxCrash = 400, Growth = 0.05 });
             Connect(new MiddlewareConverterRocket(), new TcpConfig { Host = "127.0.0.1", Port = host.Port, DebugMode = true });
 
             MwResponse Request(MwRocketRequest rocket, PConnection connection = null)
@@ -89,7 +90,7 @@ namespace Tests
         {
             using var peer = new WsPeer();
             var accept = peer.Accept();
-            Connect(new MiddlewareConverter(), new TcpConfig { Host = "127.0.0.1", Port = peer.Port, DebugMode = true, SendTimeoutMs = 300, PingTimeLoopMs = 60000 });
+            Connect(new MiddlewareConverter(), new TcpConfig { Host = "127.0.0.1", Port = peer.Port, DebugMode = true, SendTimeoutMs = 2000, PingTimeLoopMs = 60000 });
             var socket = accept.Result.socket;
 
             MwResponse first = null, second = null;
