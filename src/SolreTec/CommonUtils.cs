@@ -1,3 +1,6 @@
+using org.ElvoMex.Core.FiniteStateMachine;
+using SolreTec.Common.SingleGames;
+
 namespace SolreTec
 {
     /// <summary>
@@ -19,5 +22,8 @@ namespace SolreTec
         public static string FieldBalance(int index, string name) => Field(index, name);
 
         public static string EventBalance(int index, string name) => Event(index, name);
+
+        /// <summary>Adds the game-independent states to a game's main FSM ("Restart").</summary>
+        public static void AddServiceStates(FSM fsm) => fsm.Add(new SRestart());
     }
 }

@@ -129,7 +129,7 @@ namespace RocketGame.FsmPlayer
                         PlayerLogError($"[trx={_trx.ToBase64()}] TAKE BET ERROR: {err}", "red");
                         if (err is GameTcpException<MwResponseGameStatus> exception)
                         {
-                            Stats.AddStat($"TakeBetError{exception.Status}", 1);
+                            Stats.AddStat($"TakeBet{exception.Status}", 1);
                             switch (exception.Status)
                             {
                                 case MwResponseGameStatus.ErrorWrongState:

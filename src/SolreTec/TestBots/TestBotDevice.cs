@@ -113,6 +113,7 @@ namespace SolreTec.TestBots
         {
             Fsm?.DoUpdate(time);
             _gameUpdater?.DoUpdate(time);
+            _deviceNamesUpdater?.DoUpdate(time);
             Client?.UpdateThis();
             DoUpdate(time);
             foreach (var player in Players)
@@ -127,6 +128,7 @@ namespace SolreTec.TestBots
         {
             Client.Dispose();
             _gameUpdater?.Dispose();
+            _deviceNamesUpdater?.Dispose();
         }
 
 
@@ -184,6 +186,7 @@ namespace SolreTec.TestBots
 
         private void OnStateChanged(MwGameState state)
         {
+            _dateTimeLastResponse = DateTime.Now;
             foreach (var player in Players)
             {
                 player.OnStateChanged(state);

@@ -88,6 +88,7 @@ namespace SolreTec.TestBots
         {
             var settingsPath = System.IO.Path.Combine(Path, "settings.yaml");
             var text = _serializer.Serialize(Settings);
+            Directory.CreateDirectory(Path);
             File.WriteAllText(settingsPath, text);
         }
     }

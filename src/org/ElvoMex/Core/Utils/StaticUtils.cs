@@ -6,7 +6,7 @@ namespace org.ElvoMex.Core.Utils
 {
     public static class StaticUtils
     {
-        public static bool FEquals(this float a, float b, float epsilon = 0.0001f) => Math.Abs(a - b) <= epsilon;
+        public static bool FEquals(this float a, float b, float epsilon = 0.0001f) => System.Math.Abs(a - b) <= epsilon;
 
         public static Color SetA(this Color color, float a)
         {
