@@ -145,7 +145,7 @@ namespace SolreTec.TestBots
             var batch = new List<FastLogEvent>(_batchSize);
             var bytesWritten = new long[_shards];
 
-            while (!_cts.IsCancellationRequested)
+            while (!_cts.IsCancellationRequested || !_queue.IsEmpty)
             {
                 if (_queue.IsEmpty) _signal.WaitOne(50);
 
