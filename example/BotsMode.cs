@@ -22,7 +22,8 @@ namespace Example
 			Application.dataPath = Path.Combine(root, "Assets");   // as in Unity, so TestServerData/ lies beside it
 			PlayerPrefs.FilePath = Path.Combine(root, "TestServerData", "PlayerPrefs.json");
 			TestCfg.LoadSettings();
-			using var server = GameServerHost.Start(new GameServerOptions { Port = TestCfg.Settings.Port });
+			// Quicker rounds than the stand-in's default (3 s bets, the multiplier doubling in 3.5 s), so that a short run has several.
+			using var server = GameServerHost.Start(new GameServerOptions { Port = TestCfg.Settings.Port, BetMs = 3000, WinMs = 1500, Growth = 0.02 });
 			var screen = Console.Out;
 			screen.WriteLine($"Game server stand-in on {server.Url}; bots for {seconds} s (Ctrl+C ends them)");
 
