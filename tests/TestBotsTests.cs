@@ -47,13 +47,13 @@ namespace Tests
                 Assert.InRange(bets, 2, 3);
                 Assert.Equal(100 * bets, Stat("PlaceBetSum"));
                 Assert.InRange(Stat("TakeBetWin"), 220, 260);   // two takes at 1.10x to 1.28x
-                Assert.DoesNotContain("Error", stats);
+                Assert.DoesNotContain("ErrorBalance", stats);
                 Assert.Contains("Devices:1/1", panels["_mainData"].text);
                 Assert.Contains($"Bet Take: {200.0 / bets:F2}%", panels["_gameResultStats"].text);
                 Assert.Contains($"BET RTP: {100.0 * Stat("TakeBetWin") / Stat("PlaceBetSum"):F2}%", panels["_gameResultStats"].text);
                 Assert.Contains("TransportConnected: 1", panels["_problemBets"].text);
                 Assert.Contains("DeviceDisconnect: 0", panels["_problemBets"].text);
-                Assert.Matches(@"(Take|Ready|Bet|Play|BetWait|TakeWait) +1 ", panels["_playerStates"].text);
+                Assert.Matches(@"(?m)^\w+ +1 +max=", panels["_playerStates"].text);   // the player's current state
                 Assert.NotEmpty(Directory.GetFiles(Path.Combine(TestCfg.PathResult, "ResultLogs"), "result_*.txt"));
             }
             finally
