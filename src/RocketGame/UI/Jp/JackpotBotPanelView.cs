@@ -387,7 +387,7 @@ namespace RocketGame.UI.Jp
 			}
 		}
 
-		public void Close(bool hard)
+		public void Close(bool hard = false)
 		{
 			if (!_isOpen)
 			{
