@@ -20,5 +20,6 @@ namespace GameServer
 		public int HistorySize = 20;
 		public int JackpotPercent = 5;          // of each bet, into every jackpot whose minimum bet it reaches
 		public double GlobalJackpotChance = 0.05, CommunityJackpotChance = 0.1;   // per round
+		public int RestartEvery;                // a restart event after every this many rounds; 0 never
 	}
 }

@@ -22,8 +22,9 @@ namespace GameServer
 					case "--win": o.WinMs = int.Parse(v); break;
 					case "--balance": o.StartBalance = long.Parse(v); break;
 					case "--bots": o.Bots = int.Parse(v); break;
+					case "--restart-every": o.RestartEvery = int.Parse(v); break;
 					default:
-						Console.Error.WriteLine($"unknown argument {args[i]}; known: --port --path --prefix --gzip-over --tick --bet --win (ms) --balance --bots");
+						Console.Error.WriteLine($"unknown argument {args[i]}; known: --port --path --prefix --gzip-over --tick --bet --win (ms) --balance --bots --restart-every (rounds)");
 						return 2;
 				}
 			}

@@ -117,6 +117,8 @@ namespace GameServer
 				_history.RemoveAt(_history.Count - 1);
 			SetPhase(PEventGameState.Win, _o.WinMs);
 			RoundJackpots();
+			if (_o.RestartEvery > 0 && _round % (ulong)_o.RestartEvery == 0)
+				_events.Add(_ => new PGameEvent { Restart = new PGameEventRestart() });
 		}
 
 		private PPilotBet NewBet(uint place, ulong amount) =>
