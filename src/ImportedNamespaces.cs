@@ -5,3 +5,6 @@ namespace SolreTec.Common.Navigation { }
 namespace SolreTec.Common.Translation { }
 namespace org.ElvoMex.Core.Math { }
 namespace org.ElvoMex.Core.Tools { }
+namespace Core.Attributes { }
+namespace GalriVia.Core { }
+namespace SolreTec.Common.EffectsSystem { }
