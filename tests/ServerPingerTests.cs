@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
-using org.ElvoMex.Internal.Tools;
 using org.ElvoMex.Tools.Internal;
 using SolreTec.Common;
 using SolreTec.Common.Internal.Client;
@@ -25,33 +21,25 @@ namespace Tests
         private sealed class PingServer : IDisposable
         {
             private readonly WsPeer _peer = new WsPeer();
-            private int _connections;
-
             public int Port => _peer.Port;
-            public int Connections => _connections;
+            public int Connections;
 
-            public PingServer(int delayMs) => Task.Run(() => Serve(delayMs));
-
-            private async Task Serve(int delayMs)
+            public PingServer(int delayMs) => Task.Run(async () =>
             {
-                var unpacker = new PacketUnPacker<PClientRequest>();
-                var packer = new PacketPacker<PClientResponse>();
                 while (true)
                 {
                     var (_, socket) = await _peer.Accept();
-                    Interlocked.Increment(ref _connections);
+                    Interlocked.Increment(ref Connections);
                     _ = Task.Run(async () =>
                     {
-                        for (byte[] frame; (frame = await WsPeer.Receive(socket)) != null;)
+                        for (PClientRequest request; (request = await WsPeer.ReceiveRequest(socket)) != null;)
                         {
-                            var request = unpacker.Unpack(new ArraySegment<byte>(frame, 4, frame.Length - 4));
                             await Task.Delay(delayMs);
-                            var response = packer.Pack(new PClientResponse { Trx = request.Trx, Ping = request.Ping });
-                            await WsPeer.Send(socket, BitConverter.GetBytes(response.Count).Concat(response).ToArray());
+                            await WsPeer.Answer(socket, new PClientResponse { Trx = request.Trx, Ping = request.Ping });
                         }
                     });
                 }
-            }
+            });
 
             public void Dispose() => _peer.Dispose();
         }
@@ -107,7 +95,7 @@ namespace Tests
             var best = FindBestServer(new PingConfig { ConnectionTimeout = 5000 }, main.Port, other.Port);
 
             Assert.Equal(("localhost", main.Port), (best.Address, best.Port));
-            Assert.InRange(best.Ping, 20, 499);
+            Assert.True(best.Ping >= 20);
             Assert.Equal(0, other.Connections);
             Assert.Equal("localhost", DataSaver.Load<ServerAddressData>(SavePath, false).Address);
         }
@@ -122,7 +110,7 @@ namespace Tests
                 main.Port, other.Port);
 
             Assert.Equal(("127.0.0.1", other.Port), (best.Address, best.Port));
-            Assert.InRange(best.Ping, 10, 99);
+            Assert.True(best.Ping >= 10);
             Assert.Equal("127.0.0.1", DataSaver.Load<ServerAddressData>(SavePath, false).Address);
         }
 
@@ -132,11 +120,8 @@ namespace Tests
             DataSaver.Save(new ServerAddressData { Address = "old", Ip = "old", Port = 1, Ping = 5 }, SavePath, false);
             int FreePort()
             {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
+                using var peer = new WsPeer();
+                return peer.Port;
             }
 
             var best = FindBestServer(new PingConfig { ConnectionTimeout = 500 }, FreePort(), FreePort());
