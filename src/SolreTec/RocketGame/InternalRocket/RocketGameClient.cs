@@ -36,9 +36,9 @@ namespace SolreTec.RocketGame.InternalRocket
         #region Requests
 
         /// <summary>
-        /// Sends the game request for the place (else the request's PlaceId), subscribing to pushes when asked
-        /// or when it is the first request on this connection. The response is applied to the model first; an
-        /// expired one fails with a TimeoutException, one with a game error with GameTcpException of its status.
+        /// Sends the game request for the place (else the request's PlaceId), subscribing to pushes (for the model's
+        /// PlayersCount places, whose balances then come) when asked or when it is the first request on this connection.
+        /// The response is applied to the model first; an expired one fails with a TimeoutException, one with a game error with GameTcpException of its status.
         /// </summary>
         public IObservable<MwResponse> Request(MwRocketRequest gameRequest, MwRequest request = null, bool addConnection = true,
             int place = 0, bool forceSubscribe = false)
@@ -49,7 +49,10 @@ namespace SolreTec.RocketGame.InternalRocket
             if (place > 0)
                 request.PlaceId = place;
             if (addConnection && (forceSubscribe || _client.IsFirstRequestAfterConnect))
+            {
                 request.Connection = new PConnection { Type = PRequestType.Subscribe };
+                request.PlayersCount = new PPlayersCount { PlayerCount = (uint)_model.GetInt("PlayersCount", 1) };
+            }
 
             return _client.Request(request, gameRequest.Trx).Select(res =>
             {
