@@ -122,7 +122,7 @@ namespace Example
 				("history", "history: " + string.Join(" ", scene.HistoryTexts()), null),
 				("bettors", "bettors: " + string.Join(" | ", scene.BettorTexts().Take(6)) + (scene.BettorTexts().Count > 6 ? $" (+{scene.BettorTexts().Count - 6})" : ""), null),
 				("jackpots", "jackpots: " + string.Join(" | ", scene.JackpotTexts()), null),
-				("ufo", "community jackpot: " + scene.Ufo.Get<TMPro.TMP_Text>("_text").text, null),
+				("ufo", "community jackpot: " + scene.UfoText(), null),
 			};
 			for (int i = 1; i <= scene.Seats.Count; i++)
 			{

@@ -15,6 +15,7 @@ using SolreTec.Common.Device;
 using SolreTec.Common.GameComponents;
 using SolreTec.Common.GameComponents.Players;
 using SolreTec.Common.GameComponents.StellarLogo;
+using SolreTec.Common.Tools;
 using SolreTec.SingleGameCommon.Players;
 using TMPro;
 using UnityEngine;
@@ -56,6 +57,12 @@ namespace Example
 				var main = player.gameObject.AddComponent<RocketPlayerMain>().Set("_player", player);
 				Fill(main, main);
 				s.Main.Get<List<PlayerMain>>("_players").Add(main);
+				// The balance's counter animates the balance's own text.
+				Add<RocketPlayerBalance>(player.transform, "Balance", b =>
+				{
+					var text = Add<TextMPCacheSetter>(b.transform, "Text");
+					b.Set("_tBalance", text).Set("_tBalanceAnim", text.gameObject.AddComponent<TextAnimCounterMP>());
+				});
 				var top = Add<RocketPlayerTopPanel>(player.transform, "TopPanel");
 				var panels = Panels.Select(state => Add<RectTransform>(top.transform, state.ToString())).ToArray();
 				foreach (var state in Panels)
@@ -65,7 +72,7 @@ namespace Example
 				}
 				Add<RocketGrab>(panels[(int)EPilotPlayerStateType.Play], "Take");
 				Add<RocketPlayerWinInfo>(panels[(int)EPilotPlayerStateType.WinInfo], "WinInfo");
-				foreach (var type in new[] { typeof(RocketPlayerBalance), typeof(PlayerBet), typeof(PlayerError), typeof(RocketPlayerFilling), typeof(PlayerAnchor) })
+				foreach (var type in new[] { typeof(PlayerBet), typeof(PlayerError), typeof(RocketPlayerFilling), typeof(PlayerAnchor) })
 					Add(player.transform, type.Name, type);
 				s.Seats.Add(player);
 			}
@@ -106,6 +113,9 @@ namespace Example
 			};
 		}
 
+		/// <summary>The community jackpot's drop.</summary>
+		public string UfoText() => Text(Ufo, "_text");
+
 		/// <summary>The crash multipliers the strip shows, newest first.</summary>
 		public List<string> HistoryTexts() =>
 			Active<HistoryItemTmp>(History).Take(History.targetCount).Select(h => Text(h, "tValue")).ToList();
@@ -144,10 +154,11 @@ namespace Example
 			[typeof(AHistoryItem)] = typeof(HistoryItemTmp), [typeof(ABot)] = typeof(BotRocket),
 		};
 
-		private static T Add<T>(Transform parent, string name) where T : Component => (T)Add(parent, name, typeof(T));
+		private static T Add<T>(Transform parent, string name, Action<T> setup = null) where T : Component =>
+			(T)Add(parent, name, typeof(T), c => setup?.Invoke((T)c));
 
-		/// <summary>A child with the component (and the ones it requires), its empty fields filled.</summary>
-		private static Component Add(Transform parent, string name, Type type)
+		/// <summary>A child with the component (and the ones it requires), set up, then its empty fields filled.</summary>
+		private static Component Add(Transform parent, string name, Type type, Action<Component> setup = null)
 		{
 			type = Concrete.GetValueOrDefault(type, type);
 			var go = new GameObject(name.TrimStart('_'), typeof(RectTransform));
@@ -157,6 +168,7 @@ namespace Example
 			foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
 				go.AddComponent(Concrete.GetValueOrDefault(r.requiredComponent, r.requiredComponent));
 			var c = go.AddComponent(type);
+			setup?.Invoke(c);
 			Fill(c, c);
 			return c;
 		}

@@ -102,12 +102,13 @@ namespace SolreTec.RocketGame.InternalRocket
 
         public string LogResponse(MwResponse res) => $"[{_module}] {res}";
 
+        /// <summary>The currency first, so that the balance's views show it with the balance.</summary>
         private void SetBalance(int place, long value, string currency)
         {
-            _model.Set(CommonUtils.FieldBalance(place, "BalanceReal"), value);
-            _model.Set(CommonUtils.FieldBalance(place, "Balance"), value + _model.GetLong(CommonUtils.FieldBalance(place, "BalanceOffset")));
             if (!string.IsNullOrEmpty(currency))
                 _model.Set(CommonUtils.Field(place, "Currency"), currency);
+            _model.Set(CommonUtils.FieldBalance(place, "BalanceReal"), value);
+            _model.Set(CommonUtils.FieldBalance(place, "Balance"), value + _model.GetLong(CommonUtils.FieldBalance(place, "BalanceOffset")));
         }
 
         /// <summary>The game's parts of a response; the state last, so that its handlers see the rest.</summary>
