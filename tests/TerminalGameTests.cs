@@ -39,6 +39,8 @@ namespace Tests
             while (!File.Exists(Path.Combine(root, "RocketGame.sln"))) root = Path.GetDirectoryName(root);
             Application.streamingAssetsPath = Path.Combine(root, "StreamingAssets");
             GlobalModel.Set("Token", null);
+            GlobalModel.Set("Language", "en");
+            GlobalModel.Set("Currency", null);
             int port;
             if (server != null)
                 port = (_host = GameServerHost.Start(server)).Port;
