@@ -39,9 +39,12 @@ namespace Example
 			Application.dataPath = Path.Combine(root, "Assets");
 			PlayerPrefs.FilePath = Path.Combine(root, "TestServerData", "PlayerPrefs.json");
 			TestCfg.LoadSettings();
-			// Jackpots drop more often than the server's defaults and balances are small, so that a short run shows them and errors.
+			// Quicker flights, more jackpots and smaller balances than the stand-in's defaults, so that a short run shows them and errors.
 			using var server = GameServerHost.Start(new GameServerOptions
-				{ Port = TestCfg.Settings.Port, RestartEvery = restartEvery, StartBalance = 2000, GlobalJackpotChance = 0.3, CommunityJackpotChance = 0.5 });
+			{
+				Port = TestCfg.Settings.Port, RestartEvery = restartEvery, Growth = 0.02, StartBalance = 2000,
+				GlobalJackpotChance = 0.3, CommunityJackpotChance = 0.5
+			});
 			var screen = Console.Out;
 			screen.WriteLine($"Game server stand-in on {server.Url}, a restart event every {restartEvery} rounds; {seats} seats.");
 			screen.WriteLine("Keys: '<seat> first|second|down|up|double', 'wait <seconds>', 'wait Bet|Play|Win', 'quit' (or end of input).");
