@@ -77,7 +77,8 @@ namespace Tests
                 Races = new PModuleRacesState { Bets = { new PRacesBet { Round = 7 } } },
                 Fortuna = new PModuleFortunaState { Bets = { new PFortunaBet { Round = 8, Phase = PFortunaBetPhase.Taken } } }
             } },
-            new object[] { new PSpin { Type = PSpinType.Slot, WinObjects = { new PWinObject { Type = PWinObjectTypes.WinObjectTypesScatter, Win = 40 } } } }
+            new object[] { new PSpin { Type = PSpinType.Slot, WinObjects = { new PWinObject { Type = PWinObjectTypes.WinObjectTypesScatter, Win = 40 } } } },
+            new object[] { new PCashdeskModuleResponse { Trx = "t", Code = 2, Info = new PCashdeskInfo(), KenoState = new PKenoState { Round = 9 } } }
         };
 
         [Theory]
