@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace SolreTec.Internal.Proto.GalleNo {
 
-  /// <summary>Holder for reflection information generated from StellarWeb_rocket.proto</summary>
+  /// <summary>Holder for reflection information generated from GalleNo_rocket.proto</summary>
   public static partial class GalleNoRocketReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for StellarWeb_rocket.proto</summary>
+    /// <summary>File descriptor for GalleNo_rocket.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

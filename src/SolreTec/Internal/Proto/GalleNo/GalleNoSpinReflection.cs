@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace SolreTec.Internal.Proto.GalleNo {
 
-  /// <summary>Holder for reflection information generated from StellarWeb_spin.proto</summary>
+  /// <summary>Holder for reflection information generated from GalleNo_spin.proto</summary>
   public static partial class GalleNoSpinReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for StellarWeb_spin.proto</summary>
+    /// <summary>File descriptor for GalleNo_spin.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
