@@ -1,3 +1,4 @@
+using Example;
 using org.ElvoMex.Tools;
 using org.ElvoMex.Tools.Anims.AnimCore;
 using SolreTec.Common.Tools;

@@ -1,3 +1,4 @@
+using Example;
 using SolreTec.Common.GameComponents;
 using UnityEngine;
 using UnityEngine.SceneManagement;

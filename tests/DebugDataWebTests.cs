@@ -1,7 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using Example;
 using org.ElvoMex.Core.Settings;
 using SolreTec.Common;
 using SolreTec.RocketGameWL._SRC.DebugData;
@@ -30,22 +30,9 @@ namespace Tests
             EngineLoop.Reset();
         }
 
-        private static T Child<T>(Component owner, string field) where T : Component
-        {
-            var c = new GameObject(field, typeof(RectTransform), typeof(T)).GetComponent<T>();
-            owner.Set(field, c);
-            return c;
-        }
-
-        private static void RunUntil(Func<bool> done)
-        {
-            var clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed.TotalSeconds < 10) EngineLoop.RunRealtime(0.02f);
-            Assert.True(done());
-        }
-
         private static void ApplyAndLoad(Button apply)
         {
+            Assert.True(apply.interactable);
             apply.onClick.Invoke();
             EngineLoop.Frame();
             Assert.Equal("SelectGameLoad", SceneManager.GetActiveScene().name);
@@ -57,9 +44,9 @@ namespace Tests
         {
             var web = new GameObject("Web").AddComponent<DebugDataWeb>();
             var lists = new[] { "_tokensDropdown", "_billingsDropdown", "_apiPathDropdown", "_currencyDropdown" }
-                .Select(f => Child<TMP_Dropdown>(web, f)).ToArray();
-            var apply = Child<Button>(web, "_applyButton");
-            RunUntil(() => apply.interactable && lists.All(d => d.options.Count > 0));
+                .Select(f => web.Child<TMP_Dropdown>(f)).ToArray();
+            var apply = web.Child<Button>("_applyButton");
+            Example.Program.RunUntil(() => apply.interactable && lists.All(d => d.options.Count > 0));
             Assert.Equal(new[] { "demo", "test" }, lists[1].options.Select(o => o.text));
 
             foreach (var d in lists) d.value = 1;
@@ -75,17 +62,17 @@ namespace Tests
         public void DebugDataWeb2FillsTokenRowsFromTheChosenBillingFile()
         {
             var web = new GameObject("Web2").AddComponent<DebugDataWeb2>();
-            var tokens = Child<TMP_Dropdown>(web, "_tokensDropdown");
-            var billings = Child<TMP_Dropdown>(web, "_billingsDropdown");
-            Child<TMP_Dropdown>(web, "_apiPathDropdown");
-            var info = Child<TextMeshProUGUI>(web, "_infoText");
-            var apply = Child<Button>(web, "_applyButton");
-            RunUntil(() => apply.interactable && tokens.options.Count > 0);
+            var tokens = web.Child<TMP_Dropdown>("_tokensDropdown");
+            var billings = web.Child<TMP_Dropdown>("_billingsDropdown");
+            web.Child<TMP_Dropdown>("_apiPathDropdown");
+            var info = web.Child<TextMeshProUGUI>("_infoText");
+            var apply = web.Child<Button>("_applyButton");
+            Example.Program.RunUntil(() => apply.interactable && tokens.options.Count > 0);
             Assert.Equal(new[] { "demo.txt", "test.txt" }, billings.options.Select(o => o.text));
             Assert.Equal(2, tokens.options.Count);
 
             billings.value = 1;
-            RunUntil(() => info.text.StartsWith("Billing: test"));
+            Example.Program.RunUntil(() => info.text.StartsWith("Billing: test"));
             Assert.Equal(new[] { "aabbccddeeff00112233445566778899;EUR;true" }, tokens.options.Select(o => o.text));
 
             ApplyAndLoad(apply);
@@ -104,9 +91,9 @@ namespace Tests
             try
             {
                 var web = new GameObject("Web").AddComponent<DebugDataWeb>();
-                var tokens = Child<TMP_Dropdown>(web, "_tokensDropdown");
-                var apply = Child<Button>(web, "_applyButton");
-                RunUntil(() => apply.interactable && tokens.options.Count > 0);
+                var tokens = web.Child<TMP_Dropdown>("_tokensDropdown");
+                var apply = web.Child<Button>("_applyButton");
+                Example.Program.RunUntil(() => apply.interactable && tokens.options.Count > 0);
                 Assert.Equal("ERR: DebugConfig/tokens.txt", tokens.options.Single().text);
             }
             finally { Directory.Delete(dir, true); }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Example;
 using org.ElvoMex.Core;
 using org.ElvoMex.Core.FiniteStateMachine;
 using org.ElvoMex.Core.Model;

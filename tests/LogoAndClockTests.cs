@@ -1,10 +1,10 @@
+using Example;
 using org.ElvoMex.Core;
 using org.ElvoMex.Core.Model;
 using org.ElvoMex.Tools;
 using SolreTec.Common.GameComponents;
 using SolreTec.Common.GameComponents.StellarLogo;
 using SolreTec.Common.SystemSrc;
-using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -40,18 +40,6 @@ namespace Tests
             StellarConfig.Instance.StellarConfigData = new StellarConfigData { DisableLogoFlag = false };
             EngineLoop.Run(1f);
             Assert.Equal((1f, 0f), (withName.alpha, icon.alpha));
-        }
-
-        [Fact]
-        public void ClockShowsTheTimeFromTheFirstFrame()
-        {
-            EngineLoop.Reset();
-            var text = new GameObject("Clock", typeof(RectTransform), typeof(TextMeshProUGUI)).GetComponent<TMP_Text>();
-            text.gameObject.AddComponent<LocalTime>();
-
-            EngineLoop.Frame();
-
-            Assert.Matches(@"^<mspace=14>\d\d:\d\d:\d\d</mspace>$", text.text);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Example;
 using SolreTec.Common.Device;
 using SolreTec.Common.GameComponents.Colors;
 using SolreTec.Common.GameComponents.Skin;

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Example;
 using GameServer;
 using SolreTec.TestBots;
 using TMPro;
