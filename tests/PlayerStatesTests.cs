@@ -159,6 +159,11 @@ namespace Tests
             Press();
             Assert.Equal("TakeWait", StateName);
             Assert.Equal((42L, 150L, 3L), (LastGame.TakeBet.BetId, LastGame.TakeBet.Value, LastGame.TakeBet.Tick));
+            int sent = _device.Requests.Count;
+            _fsm.Invoke("OnDisconnect");   // the request in flight is dropped; the retry loop sends it again
+            Step(0.6f);
+            Assert.Equal(("TakeWait", sent + 1), (StateName, _device.Requests.Count));
+            Assert.Equal(42L, LastGame.TakeBet.BetId);
             _device.Requests[^1].answer.OnNext(Response(900, new MwRocketResponse { GameStatus = MwResponseGameStatus.ErrorWrongBetState }));
             Assert.Equal("Wait", StateName);
             Assert.Equal(1, Stats["TakeBetErrorWrongBetState"]);

@@ -165,6 +165,14 @@ namespace Tests
             Assert.Equal("20.00 EUR", Seat(1, "balance"));
             EngineLoop.Run(3f);
             Assert.Equal("22.50 EUR", Seat(1, "balance"));
+
+            var balance = _scene.Seats[0].GetComponentsInChildren<RocketGame.UI.Players.RocketPlayerBalance>(true)[0];
+            balance.Index = 0;
+            balance.Index = 1;   // the first index's place is let go
+            int changes = 0;
+            model.EventManager.Bind<int, long>("OnLocalBalanceChange", (place, value) => changes++);
+            model.Set("P0Balance", 500L);
+            Assert.Equal(0, changes);
         }
 
         [Fact]
@@ -178,6 +186,12 @@ namespace Tests
             Handle(new MwRocketResponse { History = Enumerable.Range(0, 12).Select(i => 1200L - i * 100).ToArray() });
             EngineLoop.Run(1f);
             Assert.Equal(Enumerable.Range(0, 10).Select(i => $"{12 - i}.00x"), _scene.HistoryTexts());
+            float rest = _scene.History.rtAnim.localPosition.x;
+            Handle(new MwRocketResponse { History = Enumerable.Range(0, 12).Select(i => 1300L - i * 100).ToArray() });
+            EngineLoop.Frame();
+            Assert.NotEqual(rest, _scene.History.rtAnim.localPosition.x);   // the next multiplier slides in too
+            EngineLoop.Run(1f);
+            Assert.Equal(Enumerable.Range(0, 10).Select(i => $"{13 - i}.00x"), _scene.HistoryTexts());
         }
 
         [Fact]

@@ -77,8 +77,8 @@ namespace RocketGame.UI
             
             if (_last.Count == targetCount && ham.Count == targetCount && !_last.SequenceEqual(ham))
             {
-                ham.Add(_last.Last());
-                Anim(ham);
+                var values = new List<long>(ham) { _last.Last() };
+                Anim(values);
             }
             else
             {

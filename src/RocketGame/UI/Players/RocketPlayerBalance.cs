@@ -28,7 +28,7 @@ namespace RocketGame.UI.Players
                     return;
                 }
 
-                if (_index > 0)
+                if (_index >= 0)
                 {
                     UnBind();
                 }

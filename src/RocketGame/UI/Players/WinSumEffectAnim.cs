@@ -81,7 +81,7 @@ namespace RocketGame.UI.Players
             _scaleText.ScaleTo(_timeClose * 0.3f, Vector3.one * 1.2f, EEasingType.CircEaseOut, true);
             
             _scaleEffect.ScaleTo(_timeClose * 0.7f, Vector3.zero, EEasingType.CircEaseOut, false);
-            _scaleText.ScaleTo(_timeClose * 0.7f, Vector3.one, EEasingType.CircEaseOut, false);
+            _scaleText.ScaleTo(_timeClose * 0.7f, Vector3.zero, EEasingType.CircEaseOut, false);
         }
     }
 }
