@@ -85,6 +85,14 @@ namespace Tests
             Assert.Equal(0.5f, image.color.r);
             go.SetActive(false);
             Assert.Equal(0f, image.color.r);
+
+            go.SetActive(true);
+            var animator = go.GetComponent<ImageColorAnimator>();
+            EngineLoop.Run(0.5f, 0.25f);
+            animator.Stop();
+            animator.Play();   // from the default colour again
+            EngineLoop.Run(0.25f, 0.25f);
+            Assert.Equal(0.25f, image.color.r);
         }
 
         [Fact]

@@ -74,6 +74,13 @@ namespace Tests
             Assert.Equal(new long[] { 340, 120 }, rocket.History);
             Assert.Equal(5000, response.GameEvent.Jackpot.Amount);
 
+            var rejected = converter.ToResponse(new PWebModuleResponse
+            {
+                Trx = request.Trx, Code = 400, Error = "no bet placed on this place",
+                RocketModuleState = new PModuleRocketState { Places = { new PModuleRocketPlaceState { Place = 2, Round = 7 } } }
+            }, request).ResponseRocket;   // no generator state and no place of the round
+            Assert.Equal((MwResponseGameStatus.ErrorWrongBetState, (MwBet)null), (rejected.GameStatus, rejected.Bet));
+
             var pushed = converter.EventToResponse(new PWebModuleEvent
             {
                 ServerTime = 55, RocketGeneratorState = new PRocketGeneratorState { Phase = PRocketGeneratorPhase.PRocketPhasePlay, Multi = 210 }

@@ -240,8 +240,8 @@ namespace SolreTec.TestBots
         {
             if (_writers.TryGetValue(shard, out var w)) return w;
 
-            // имя файла с часом
-            string hourTag = nowUtc.ToString("yyyyMMdd_HH"); // часовой файл
+            // имя файла со временем открытия: каждая ротация пишет в новый файл
+            string hourTag = nowUtc.ToString("yyyyMMdd_HHmmss");
             string path = Path.Combine(_dir, $"shard-{shard:D2}_{hourTag}.ndjson");
 
             var fs = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.Read,

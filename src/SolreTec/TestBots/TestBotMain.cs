@@ -467,6 +467,8 @@ namespace SolreTec.TestBots
             long takeBetWin = playerStats.GetValueOrDefault("TakeBetWin", 0);
             long eventJackpotSum = playerStats.GetValueOrDefault("EventJackpotSum", 0);
             long eventJackpotGlobalSum = playerStats.GetValueOrDefault("EventJackpotGlobalSum", 0);
+            if (placeBetSum == 0)
+                return;
 
             long bonus = takeBetWin + eventJackpotSum + eventJackpotGlobalSum;
 

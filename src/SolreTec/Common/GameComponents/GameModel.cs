@@ -97,7 +97,7 @@ namespace SolreTec.Common.GameComponents
         public void SetMaxBet()
         {
             var maxBet = 0;
-            for (int i = 0; i < 10; i++)
+            for (int i = 1; i <= GetInt("MaxPlayerCount", 8); i++)
             {
                 if (maxBet < Get<int>(string.Format("P{0}Bet", i)))
                     maxBet = Get<int>(string.Format("P{0}Bet", i));

@@ -68,7 +68,7 @@ namespace SolreTec.Common.Tools
             EasingTools.GetEasingFunc(_easingType).Invoke(Path, _durationAnimation, 0, 1, t =>
             {
                 _image.color = Color.Lerp(_defaultColor, _targetColor, _animationCurve.Evaluate(t));
-            }).Action(() => { })
+            }).Action(() => { _isPlaying = _loop; })
                 .Loop = _loop;
         }
         
@@ -80,6 +80,7 @@ namespace SolreTec.Common.Tools
             }
             
             Path = null;
+            _isPlaying = false;
         }
 
         private void Restart()

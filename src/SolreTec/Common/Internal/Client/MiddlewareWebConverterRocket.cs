@@ -66,13 +66,13 @@ namespace SolreTec.Common.Internal.Client
                         case "bet":
                         {
                             r.ResponseRocket.Bet = ConvertBet(response.RocketModuleState.Places.FirstOrDefault(p =>
-                                p.Place == request.Place && p.Round == response.RocketGeneratorState.Round));
+                                p.Place == request.Place && p.Round == response.RocketGeneratorState?.Round));
                             break;
                         }
                         case "take":
                         {
                             r.ResponseRocket.Bet = ConvertBet(response.RocketModuleState.Places.FirstOrDefault(p =>
-                                p.Place == request.Place && p.Round == response.RocketGeneratorState.Round));
+                                p.Place == request.Place && p.Round == response.RocketGeneratorState?.Round));
                             break;
                         }
                     }
@@ -101,6 +101,11 @@ namespace SolreTec.Common.Internal.Client
 
         private MwBet ConvertBet(PModuleRocketPlaceState placeBet)
         {
+            if (placeBet == null)
+            {
+                return null;
+            }
+
             return new MwBet
             {
                 Place = (int) placeBet.Place,

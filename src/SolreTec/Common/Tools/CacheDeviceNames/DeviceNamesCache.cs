@@ -115,7 +115,7 @@ namespace SolreTec.Common.Tools.CacheDeviceNames
             }
             else
             {
-                _needSave = _modules[clientType][deviceId].DeviceName != name;
+                _needSave |= _modules[clientType][deviceId].DeviceName != name;
                 _modules[clientType][deviceId].SetName(name);
             }
 

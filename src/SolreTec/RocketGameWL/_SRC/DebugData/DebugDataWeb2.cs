@@ -37,6 +37,7 @@ namespace SolreTec.RocketGameWL._SRC.DebugData
 
     // ==== Data for currently loaded billing file ====
     private readonly List<BillingRow> _currentBillingRows = new List<BillingRow>();
+    private int _billingLoadId; // the newest billing file load; an older one drops its result
 
     private struct BillingRow
     {
@@ -203,6 +204,7 @@ namespace SolreTec.RocketGameWL._SRC.DebugData
 
     private IEnumerator LoadSelectedBillingFileAndFill()
     {
+      int loadId = ++_billingLoadId;
       _currentBillingRows.Clear();
 
       if (!_billingsDropdown || !_tokensDropdown)
@@ -223,6 +225,8 @@ namespace SolreTec.RocketGameWL._SRC.DebugData
       using (UnityWebRequest req = UnityWebRequest.Get(fullPath))
       {
         yield return req.SendWebRequest();
+        if (loadId != _billingLoadId)
+          yield break;
 
         if (req.result != UnityWebRequest.Result.Success)
         {
