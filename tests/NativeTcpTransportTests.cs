@@ -56,6 +56,47 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ReconnectsWhileAConnectIsUnderWayLeaveOneConnection()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                for (int round = 0; round < 5; round++)
+                {
+                    var transport = new NativeTcpTransport();
+                    var peers = new System.Collections.Generic.List<TcpClient>();
+                    int connects = 0;
+                    void Step()
+                    {
+                        transport.Update(0);
+                        while (listener.Pending()) peers.Add(listener.AcceptTcpClient());
+                    }
+                    try
+                    {
+                        transport.Init(new TcpConfig { Host = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port },
+                            () => Interlocked.Increment(ref connects), () => { }, d => { });
+                        for (int i = 0; i < 3; i++) transport.Reconnect();
+                        Until.True(() => transport.IsConnected(), Step, what: "connect");
+                        var settle = DateTime.Now.AddMilliseconds(300);
+                        Until.True(() => DateTime.Now > settle, Step);
+                        int open = peers.FindAll(p => !(p.Client.Poll(0, SelectMode.SelectRead) && p.Client.Available == 0)).Count;
+                        Assert.Equal((1, 1), (connects, open));
+                    }
+                    finally
+                    {
+                        transport.Dispose();
+                        peers.ForEach(p => p.Dispose());
+                    }
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
         private static TcpClient Accept(TcpListener listener, NativeTcpTransport transport)
         {
             var accept = listener.AcceptTcpClientAsync();

@@ -31,9 +31,14 @@ namespace Tests
                 service.DetectPlatform();
                 Assert.True(service.IsPC());
                 Assert.False(GlobalModel.GetBool("IsMobile", true));
+
+                Application.isMobilePlatform = true;   // a phone's browser
+                service.DetectPlatform();
+                Assert.True(GlobalModel.GetBool("IsMobile"));
             }
             finally
             {
+                Application.isMobilePlatform = false;
                 Application.platform = platform;
                 EngineLoop.Reset();
             }

@@ -30,7 +30,7 @@ namespace Tests
         }
 
         [Fact]
-        public void StoredPreferenceIsLoadedFromTheNextSceneOn()
+        public void StoredPreferenceIsLoadedAtOnceAndAfterEachScene()
         {
             var dir = AppContext.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "StreamingAssets", "Translation"))) dir = Path.GetDirectoryName(dir);
@@ -38,7 +38,7 @@ namespace Tests
             PlayerPrefs.SetString("Lang", "pt");
 
             new GameObject("Texts").AddComponent<InitTextSystem>();
-            Assert.Equal("WIN", Text.Get("app.game.bots.win"));
+            Assert.Equal("GANHOU", Text.Get("app.game.bots.win"));
             Assert.Equal("pt", GlobalModel.GetString("Language"));
 
             SceneManager.LoadScene("Game");

@@ -14,6 +14,8 @@ namespace UnityEngine
 		public static string absoluteURL { get; set; } = "";
 		public static RuntimePlatform platform { get; set; } =
 			OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
+		/// <summary>True on a mobile platform; in WebGL, when the browser runs on a mobile device.</summary>
+		public static bool isMobilePlatform { get; set; }
 	}
 
 	public enum RuntimePlatform { OSXPlayer, WindowsPlayer, IPhonePlayer, Android, LinuxPlayer, WebGLPlayer }

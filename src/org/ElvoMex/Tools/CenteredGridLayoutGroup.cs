@@ -70,13 +70,15 @@ namespace org.ElvoMex.Tools
 
             // Calculate the number of columns needed based on the number of children and rows
             int columnCount = Mathf.CeilToInt((float)childCount / rowCount);
+            // Rows the items fill; fewer than rowCount when there are few items
+            int usedRowCount = Mathf.CeilToInt((float)childCount / columnCount);
             int currentChildIndex = 0;
 
             // Calculate the total width of the grid
             float totalWidth = (cellSize.x + spacing.x) * columnCount - spacing.x;
             
             // Calculate the total height of the grid
-            float totalHeight = (cellSize.y + spacing.y) * rowCount - spacing.y;
+            float totalHeight = (cellSize.y + spacing.y) * usedRowCount - spacing.y;
 
             // Calculate the starting offset for centering the grid horizontally and vertically
             Vector2 startOffset = new Vector2(GetStartOffset(0, totalWidth), GetStartOffset(1, totalHeight));
@@ -100,7 +102,7 @@ namespace org.ElvoMex.Tools
                 int colIndex = currentChildIndex % columnCount;
 
                 // Check if the child is in the last row
-                bool isLastRow = rowIndex == rowCount - 1;
+                bool isLastRow = rowIndex == usedRowCount - 1;
 
                 // Calculate how many items are left for the last row (if applicable)
                 int itemsLeft = childCount % columnCount;

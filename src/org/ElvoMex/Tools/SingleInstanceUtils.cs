@@ -115,9 +115,13 @@ namespace org.ElvoMex.Tools
             // background thread.
             return Observable.Start(() =>
             {
-                int currentPid = Process.GetCurrentProcess().Id;
-                return Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName)
-                    .Any(p => p.Id != currentPid);  // Return true if another instance is found
+                using var current = Process.GetCurrentProcess();
+                int currentPid = current.Id;
+                var processes = Process.GetProcessesByName(current.ProcessName);
+                bool found = processes.Any(p => p.Id != currentPid);  // True if another instance is found
+                foreach (var process in processes)
+                    process.Dispose();
+                return found;
             });
         }
     }

@@ -78,7 +78,7 @@ namespace org.ElvoMex.ToolsWebGL
                 RuntimePlatform.WindowsPlayer => PlatformType.PC,
                 RuntimePlatform.OSXPlayer => PlatformType.PC,
                 RuntimePlatform.LinuxPlayer => PlatformType.PC,
-                RuntimePlatform.WebGLPlayer => PlatformType.PC,
+                RuntimePlatform.WebGLPlayer => Application.isMobilePlatform ? PlatformType.OtherMobile : PlatformType.PC,
                 _ => PlatformType.Unknown
             };
         }

@@ -84,6 +84,7 @@ namespace org.ElvoMex.Internal.Http
 				if (token.IsCancellationRequested)
 				{
 					request.Abort();
+					request.Dispose();
 					observer.OnError(new HttpProtoException("Canceled"));
 					yield break;
 				}
@@ -123,6 +124,7 @@ namespace org.ElvoMex.Internal.Http
 				if (token.IsCancellationRequested)
 				{
 					request.Abort();
+					request.Dispose();
 					observer.OnError(new HttpProtoException("Canceled"));
 					yield break;
 				}

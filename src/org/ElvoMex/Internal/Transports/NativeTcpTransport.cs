@@ -24,6 +24,7 @@ namespace org.ElvoMex.Internal.Transports
         private DateTime _lastReconnectAttempt = DateTime.MinValue;
         private int _reconnectAttempts;
         private volatile bool _isReconnecting;
+        private volatile int _connectId; // the current connect worker; Disconnect and a newer worker leave an older one behind
         private readonly Random _jitterRandom = new Random();
         
         // Strict exponential backoff: 50ms → 100ms → 200ms → 500ms → 1000ms (max)
@@ -105,6 +106,7 @@ namespace org.ElvoMex.Internal.Transports
             _userDisconnected = true;
             _shouldBeConnected = false;
             _isReconnecting = false;
+            _connectId++;
             _cancellationTokenSource?.Cancel();
             CloseConnection();
         }
@@ -262,39 +264,53 @@ namespace org.ElvoMex.Internal.Transports
             _lastReconnectAttempt = DateTime.Now;
             _isReconnecting = true;
 
-            ThreadPool.QueueUserWorkItem(_ => ConnectWorker());
+            var connectId = ++_connectId;
+            ThreadPool.QueueUserWorkItem(_ => ConnectWorker(connectId));
         }
 
-        private void ConnectWorker()
+        private void ConnectWorker(int connectId)
         {
+            TcpClient client = null;
             try
             {
                 CloseConnection();
 
-                _client = new TcpClient
+                client = new TcpClient
                 {
                     NoDelay = true,
                     SendTimeout = Config.SendTimeoutMs,
                     ReceiveTimeout = Config.ReadTimeoutMs,
                 };
+                lock (_clientLock)
+                {
+                    if (connectId != _connectId)
+                    {
+                        client.Dispose();
+                        return;
+                    }
+                    _client = client;
+                }
 
-                _client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
-                _client.Client.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.NoDelay, true);
+                client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
+                client.Client.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.NoDelay, true);
                 
-                var iar = _client.BeginConnect(Config.Host, Config.Port, null, null);
+                var iar = client.BeginConnect(Config.Host, Config.Port, null, null);
                 if (!iar.AsyncWaitHandle.WaitOne(CONNECTION_TIMEOUT_MS))
                 {
                     // Connection timeout
-                    _reconnectAttempts++;
-                    CloseConnection();
-                    return;
+                    throw new TimeoutException();
                 }
 
-                _client.EndConnect(iar);
+                client.EndConnect(iar);
 
                 lock (_clientLock)
                 {
-                    _stream = _client.GetStream();
+                    if (connectId != _connectId)
+                    {
+                        client.Dispose();
+                        return;
+                    }
+                    _stream = client.GetStream();
                     _stream.ReadTimeout = Config.ReadTimeoutMs;
                     _stream.WriteTimeout = Config.SendTimeoutMs;
                 }
@@ -319,12 +335,17 @@ namespace org.ElvoMex.Internal.Transports
             }
             catch (Exception e)
             {
-                _reconnectAttempts++;
-                CloseConnection();
+                client?.Dispose();
+                if (connectId == _connectId)
+                {
+                    _reconnectAttempts++;
+                    CloseConnection();
+                }
             }
             finally
             {
-                _isReconnecting = false;
+                if (connectId == _connectId)
+                    _isReconnecting = false;
             }
         }
 
@@ -498,6 +519,7 @@ namespace org.ElvoMex.Internal.Transports
 
             _shouldBeConnected = false;
             _userDisconnected = true;
+            _connectId++;
 
             _cancellationTokenSource?.Cancel();
             _cancellationTokenSource?.Dispose();

@@ -32,7 +32,6 @@ namespace org.ElvoMex.Tools.TextLang
                 // Writes the default back, so later calls find a stored language and skip this
                 // branch.
                 GlobalModel.Set("Language", DefaultLang);
-                currentLanguage = "en";
             }
             
             // Set fallback languages based on the current language
