@@ -241,8 +241,8 @@ namespace SolreTec.TestBots
             if (_writers.TryGetValue(shard, out var w)) return w;
 
             // имя файла со временем открытия: каждая ротация пишет в новый файл
-            string hourTag = nowUtc.ToString("yyyyMMdd_HHmmss");
-            string path = Path.Combine(_dir, $"shard-{shard:D2}_{hourTag}.ndjson");
+            string timeTag = nowUtc.ToString("yyyyMMdd_HHmmss");
+            string path = Path.Combine(_dir, $"shard-{shard:D2}_{timeTag}.ndjson");
 
             var fs = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.Read,
                 bufferSize: 1 << 20, options: FileOptions.WriteThrough | FileOptions.SequentialScan);
