@@ -103,7 +103,7 @@ namespace Tests
             _keypads.Press(1, ECustomInputCode.FirstButton);
             _keypads.Press(2, ECustomInputCode.FirstButton);
             Live(() => Seat(1) == "WaitPlay" && Seat(2) == "WaitPlay", "both bets placed");
-            Assert.Equal("19.00 EUR", Seat(2, "balance"));
+            Live(() => Seat(2, "balance") == "19.00 EUR", "seat 2's balance less the bet");   // a push sent before the bet may come after its response
             Live(() => Seat(1) == "Play", "the flight");
             _keypads.Press(1, ECustomInputCode.FirstButton);
             Live(() => Seat(1) == "WinInfo", "seat 1's win");
