@@ -123,19 +123,19 @@ namespace RocketGame.UI.Jp
 		{
 			Model.Set("JackpotPanelActive", false);
 
-			base.gameObject.SetActive(false);
+			gameObject.SetActive(false);
 		}
 
 		public void Show()
 		{
 			Model.Set("JackpotPanelActive", true);
 
-			base.gameObject.SetActive(true);
+			gameObject.SetActive(true);
 		}
 
 		protected virtual void OnGameEvent(PGameEvent ev)
 		{
-			if (!base.gameObject.activeInHierarchy)
+			if (!gameObject.activeInHierarchy)
 			{
 				return;
 			}
@@ -208,7 +208,7 @@ namespace RocketGame.UI.Jp
 
 				yield return new WaitForSeconds(_glowBetweenWaveBack);
 
-				if (GetListUI.Count(obj => obj.GameObject.activeSelf) > 1)
+				if (GetListUI.Count(item => item.GameObject.activeSelf) > 1)
 				{
 					for (int i = GetListUI.Count - 1; i >= 0; i--)
 					{
