@@ -24,13 +24,13 @@ namespace RocketGame.UI.Players
         
         public WinSumEffectAnim()
         {
-            AddEnable(This);
+            AddEnable(OnEnableThis);
         }
 
         private float _timeIdle = 1f;
         private float _timeClose = 0.4f;
         
-        private void This()
+        private void OnEnableThis()
         {
             _effectContainer.SetActive(false);
         }
