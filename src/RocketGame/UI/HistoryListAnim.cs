@@ -57,8 +57,8 @@ namespace RocketGame.UI
         public virtual void OnHistoryChanged()
         {
             List<long> all = Model.GetList<long>("History", new List<long>());
-            List<long> ham = (all.Count > targetCount) ? all.Take(targetCount).ToList() : all;
-            int targetVisible = (ham.Count == targetCount) ? targetCount + 1 : ham.Count;
+            List<long> shown = (all.Count > targetCount) ? all.Take(targetCount).ToList() : all;
+            int targetVisible = (shown.Count == targetCount) ? targetCount + 1 : shown.Count;
 
             while (items.Count < targetVisible)
             {
@@ -75,20 +75,20 @@ namespace RocketGame.UI
 
             _offset = -itemSize / 2;
             
-            if (_last.Count == targetCount && ham.Count == targetCount && !_last.SequenceEqual(ham))
+            if (_last.Count == targetCount && shown.Count == targetCount && !_last.SequenceEqual(shown))
             {
-                var values = new List<long>(ham) { _last.Last() };
+                var values = new List<long>(shown) { _last.Last() };
                 Anim(values);
             }
             else
             {
                 rtAnim.localPosition = new Vector2(-_offset, rtAnim.localPosition.y);
-                SetValues(ham);
+                SetValues(shown);
                 LayoutRebuilder.ForceRebuildLayoutImmediate(rtAnim);
             }
 
             _last.Clear();
-            _last.AddRange(ham);
+            _last.AddRange(shown);
         }
 
         public void Anim(List<long> values)
