@@ -26,27 +26,27 @@ namespace RocketGame.UI
 
         private long _lastValue;
 
-        public virtual void SetValue(long val, string custom = null)
+        public virtual void SetValue(long kf, string custom = null)
         {
-            if (_lastValue != val)
+            if (_lastValue != kf)
             {
-                _lastValue = val;
-                SetText(custom ?? GameUtils.FormatKfFast(val));
+                _lastValue = kf;
+                SetText(custom ?? GameUtils.FormatKfFast(kf));
             }
 
-            if (val < 200)
+            if (kf < 200)
             {
                 ApplyStage(0);
                 return;
             }
 
-            if (val < 500)
+            if (kf < 500)
             {
                 ApplyStage(1);
                 return;
             }
 
-            if (val < 800)
+            if (kf < 800)
             {
                 ApplyStage(2);
                 return;
