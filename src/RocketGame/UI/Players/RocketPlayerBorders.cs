@@ -28,15 +28,15 @@ namespace RocketGame.UI.Players
 
             float fullWidth = playersAll * playerWidth;
             bool full = fullWidth > areaWidth || org.ElvoMex.Core.Utils.StaticUtils.FEquals(fullWidth, areaWidth, 0.01f);
-            float withNewAdded = _borderNormalSize * (5f / Mathf.Max(5f, playersAll));
+            float borderSize = _borderNormalSize * (5f / Mathf.Max(5f, playersAll));
 
             _glowLeft.SetActive(isNoBorderLeft && !full);
             _glowRight.SetActive(isNoBorderRight && !full);
 
             _borderLeft.gameObject.SetActive(!full || !isNoBorderLeft);
             _borderRight.gameObject.SetActive(!full || !isNoBorderRight);
-            _borderLeft.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, withNewAdded);
-            _borderRight.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, withNewAdded);
+            _borderLeft.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, borderSize);
+            _borderRight.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, borderSize);
         }
     }
 }
