@@ -261,11 +261,11 @@ namespace RocketGame.UI.Jp
 			curve.RemoveKey(lastIndex);
 			curve.AddKey(newKey);
 
-			AnimationCurve lastCurve = _idleScaleAnim.CFG.Scale;
-			Keyframe lastKeyframe = lastCurve.keys[0];
-			Keyframe lastNewKey = new Keyframe(lastKeyframe.time, scale, lastKeyframe.inTangent, lastKeyframe.outTangent, lastKeyframe.inWeight, lastKeyframe.outWeight);
-			lastCurve.RemoveKey(0);
-			lastCurve.AddKey(lastNewKey);
+			AnimationCurve idleCurve = _idleScaleAnim.CFG.Scale;
+			Keyframe idleKeyframe = idleCurve.keys[0];
+			Keyframe idleNewKey = new Keyframe(idleKeyframe.time, scale, idleKeyframe.inTangent, idleKeyframe.outTangent, idleKeyframe.inWeight, idleKeyframe.outWeight);
+			idleCurve.RemoveKey(0);
+			idleCurve.AddKey(idleNewKey);
 		}
 
 		private void Open()
