@@ -98,7 +98,7 @@ namespace RocketGame.UI
                 .OrderByDescending(b => b.Win > 0)
                 .ThenBy(b => b.TimeWin));
             
-            List<RoundBetInfo> botsServer = Model.Get("Bots", new List<RoundBetInfo>())!
+            List<RoundBetInfo> botsServer = Model.Get("Bots", new List<RoundBetInfo>())
                 .Where(bot => bots.All(b => bot.Name != b.Name)).ToList();
             
             List<RoundBetInfo> localFake = Model.Get("BotsFakeLocal", new List<RoundBetInfo>())
@@ -128,8 +128,8 @@ namespace RocketGame.UI
 
             if (_statusLast == PEventGameState.Win && state.Status == PEventGameState.Bet)
             {
-                Model.SilentSet("BotsLocal", new List<RoundBetInfo>() as List<RoundBetInfo>);
-                Model.Set("Bots", new List<RoundBetInfo>() as List<RoundBetInfo>);
+                Model.SilentSet("BotsLocal", new List<RoundBetInfo>());
+                Model.Set("Bots", new List<RoundBetInfo>());
             }
 
             if (_statusLast != PEventGameState.Win && state.Status == PEventGameState.Win)
