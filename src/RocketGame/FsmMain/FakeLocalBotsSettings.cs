@@ -44,11 +44,11 @@ namespace RocketGame.FsmMain
 
         public List<RoundBetInfo> GetRandomRocketBetInfo()
         {
-            HashSet<UInt64> set = new HashSet<UInt64>();
-            while (set.Count < 4) set.Add((UInt64) UnityEngine.Random.Range(100, 1000));
+            HashSet<UInt64> deviceIds = new HashSet<UInt64>();
+            while (deviceIds.Count < 4) deviceIds.Add((UInt64) UnityEngine.Random.Range(100, 1000));
 
             _rocketBetInfos = new List<RoundBetInfo>();
-            foreach (var r in set)
+            foreach (var deviceId in deviceIds)
             {
                 for (int i = 1; i <= 5; i++)
                     _rocketBetInfos.Add(new RoundBetInfo
@@ -56,9 +56,9 @@ namespace RocketGame.FsmMain
                         IsPlayer = false,
                         IsMobile = false,
                         IsCurrentDevice = false,
-                        Name = RocketUtils.CreateOtherPlayerName("", i, true, r),
+                        Name = RocketUtils.CreateOtherPlayerName("", i, true, deviceId),
                         Place = 0,
-                        DeviceId = r
+                        DeviceId = deviceId
                     });
             }
 
