@@ -87,8 +87,8 @@ namespace RocketGame.FsmPlayer
 
         protected void CheckBets()
         {
-            if (TryFindPlayerBet(out MwBet b))
-                OnPlayerBetRefresh(b);
+            if (TryFindPlayerBet(out MwBet bet))
+                OnPlayerBetRefresh(bet);
         }
     }
 }
