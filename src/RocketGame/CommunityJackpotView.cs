@@ -45,18 +45,18 @@ namespace RocketGame
                 .Where(j => j.Token.Equals(Token))
                 .ToList();
 
-            UFODrop.UFOPlData[] ufoPlDatas = new UFODrop.UFOPlData[jackpots.Count];
+            UFODrop.UFOPlData[] winners = new UFODrop.UFOPlData[jackpots.Count];
 
             for (int i = 0; i < jackpots.Count; i++)
             {
-                ufoPlDatas[i].PlayerID = jackpots[i].Place;
-                ufoPlDatas[i].Amount = jackpots[i].Amount;
-                Model.Get<BalanceOffsetStorage>(string.Format("P{0}BalanceOffsetStorage", ufoPlDatas[i].PlayerID), null).ChangeBalanceOffset(
-                    EBalanceOffset.CjpWin, -ufoPlDatas[i].Amount, (int)ufoPlDatas[i].PlayerID, true);
+                winners[i].PlayerID = jackpots[i].Place;
+                winners[i].Amount = jackpots[i].Amount;
+                Model.Get<BalanceOffsetStorage>(string.Format("P{0}BalanceOffsetStorage", winners[i].PlayerID), null).ChangeBalanceOffset(
+                    EBalanceOffset.CjpWin, -winners[i].Amount, (int)winners[i].PlayerID, true);
             }
 
-            if (ufoPlDatas.Length > 0 || !UFO.IsPlaying)
-                UFO.Play(ufoPlDatas);
+            if (winners.Length > 0 || !UFO.IsPlaying)
+                UFO.Play(winners);
         }
 
         private void ShowIdleUfoAnimation(long reward)
