@@ -60,10 +60,10 @@ namespace org.ElvoMex.Tools.Buttons.ButtonWithAnimator
             _selectable.OnChangeState -= OnChangeState;
         }
 
-        private void OnChangeState(BtnStateAnimType obj)
+        private void OnChangeState(BtnStateAnimType state)
         {
             // Apply the new state when the button changes
-            ApplyState(obj);
+            ApplyState(state);
         }
         
         protected virtual void StartThis()
