@@ -60,7 +60,7 @@ namespace org.ElvoMex.Tools
             var match = new System.Text.RegularExpressions.Regex("referrer=(\\d+)").Match(url);
             
             // If the referral ID is found, return it
-            return match.Success && match.Groups.Count > 1 && long.TryParse(match.Groups[1].Value, out var l) ? l : 0;
+            return match.Success && match.Groups.Count > 1 && long.TryParse(match.Groups[1].Value, out var referrerId) ? referrerId : 0;
         }
         
         // Method for extracting a specific field from a URL
