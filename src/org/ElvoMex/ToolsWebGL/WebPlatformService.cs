@@ -157,7 +157,7 @@ namespace org.ElvoMex.ToolsWebGL
 
         public float GetAspectRatio()
         {
-            return DeviceDetails?.aspectRatio ?? ((float)Screen.width / (float)Screen.height);
+            return DeviceDetails?.aspectRatio ?? ((float)Screen.width / Screen.height);
         }
 
         public string GetOrientation()
