@@ -53,7 +53,6 @@ namespace org.ElvoMex.Tools.TextLang
             Text.Init(languages);
             
             // Set default language for formatting plural forms
-            var pluginLocalizationFormatter = SmartFormat.Smart.Default.GetFormatterExtension<SmartFormat.Extensions.PluralLocalizationFormatter>();
             // Plural rules stay English whatever language was chosen.
             CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(defaultTwoLetterLanguage);
 
