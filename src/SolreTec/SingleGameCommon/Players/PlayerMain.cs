@@ -93,7 +93,7 @@ namespace SolreTec.SingleGameCommon.Players
 			Model.Set(CommonUtils.Field(playerIndex, "PlayerFsm"), _fsm);
 			Model.SilentSet("playerfsms", list);
 			Model.Refresh("playerfsms");
-			base.Path = CPath.Create().Action(StartFsm);
+			Path = CPath.Create().Action(StartFsm);
 		}
 
 		protected virtual void StartFsm()
@@ -107,7 +107,7 @@ namespace SolreTec.SingleGameCommon.Players
 		{
 			if (Index >= 0)
 			{
-				Model.EventManager.UnBind<ECustomInputCode, bool>($"OnP{Index}DeviceBtn", new DEventMethod<ECustomInputCode, bool>(OnDeviceEvent));
+				Model.EventManager.UnBind<ECustomInputCode, bool>($"OnP{Index}DeviceBtn", OnDeviceEvent);
 			}
 		}
 
@@ -116,18 +116,18 @@ namespace SolreTec.SingleGameCommon.Players
 			if (Index >= 0)
 			{
 				_disconnectMessage.Init(Index);
-				Model.EventManager.Bind<ECustomInputCode, bool>($"OnP{Index}DeviceBtn", new DEventMethod<ECustomInputCode, bool>(OnDeviceEvent));
+				Model.EventManager.Bind<ECustomInputCode, bool>($"OnP{Index}DeviceBtn", OnDeviceEvent);
 			}
 		}
 
 		protected virtual void SetIndexToComponents()
 		{
 			Component[] componentsInChildren = GetComponentsInChildren(typeof(IIndexed), true);
-			foreach (Component val in componentsInChildren)
+			foreach (Component component in componentsInChildren)
 			{
-				if (val is IIndexed obj)
+				if (component is IIndexed indexed)
 				{
-					obj.Index = Index;
+					indexed.Index = Index;
 				}
 			}
 		}
