@@ -32,7 +32,7 @@ namespace SolreTec.Common.Internal.Client
 
         public virtual MwResponse ToResponse(PClientResponse response)
         {
-            var a = new MwResponse()
+            var mwResponse = new MwResponse()
             {
                 IsExpired = response.IsExpired,
                 Trx = response.Trx,
@@ -54,10 +54,10 @@ namespace SolreTec.Common.Internal.Client
 
             if (response.Balances != null && response.Balances.Count > 0)
             {
-                a.Balances.AddRange(response.Balances);
+                mwResponse.Balances.AddRange(response.Balances);
             }
 
-            return a;
+            return mwResponse;
         }
     }
 }

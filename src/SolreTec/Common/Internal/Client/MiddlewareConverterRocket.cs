@@ -13,38 +13,38 @@ namespace SolreTec.Common.Internal.Client
 
         public override PClientRequest ToRequest(MwRequest request)
         {
-            var r = base.ToRequest(request);
+            var clientRequest = base.ToRequest(request);
             if (request.RequestRocket != null)
             {
-                r.Pilot = new PPilotGameRequest {Token = request.Token, Trx = request.Trx};
-                r.Pilot.Ping = request.RequestRocket.GamePing != null
+                clientRequest.Pilot = new PPilotGameRequest {Token = request.Token, Trx = request.Trx};
+                clientRequest.Pilot.Ping = request.RequestRocket.GamePing != null
                     ? new PPilotPing {Time = request.RequestRocket.GamePing.Time}
                     : null;
-                r.Pilot.Bet = ConvertBet(request.RequestRocket.PlaceBet);
-                r.Pilot.UnBet = ConvertCancelBet(request.RequestRocket.CancelBet);
-                r.Pilot.Take = ConvertTakeBet(request.RequestRocket.TakeBet);
-                r.Pilot.Info = request.RequestRocket.RequestGameInfo ? new PPilotInfo() : null;
-                r.Pilot.NeighborsCount = (uint) request.RequestRocket.RequestNeighborsCount;
-                r.Pilot.StateInfo = request.RequestRocket.RequestState;
-                r.Pilot.GameInfo = request.RequestRocket.RequestGameInfo;
-                r.Pilot.JackpotsInfo = request.RequestRocket.RequestJackpotsInfo;
-                r.Pilot.PlayersInfo = request.RequestRocket.RequestPlayersInfo;
-                r.Pilot.CurrentBetsInfo = request.RequestRocket.RequestCurrentBets;
-                r.Pilot.HistoryInfo = request.RequestRocket.RequestHistoryInfo;
+                clientRequest.Pilot.Bet = ConvertBet(request.RequestRocket.PlaceBet);
+                clientRequest.Pilot.UnBet = ConvertCancelBet(request.RequestRocket.CancelBet);
+                clientRequest.Pilot.Take = ConvertTakeBet(request.RequestRocket.TakeBet);
+                clientRequest.Pilot.Info = request.RequestRocket.RequestGameInfo ? new PPilotInfo() : null;
+                clientRequest.Pilot.NeighborsCount = (uint) request.RequestRocket.RequestNeighborsCount;
+                clientRequest.Pilot.StateInfo = request.RequestRocket.RequestState;
+                clientRequest.Pilot.GameInfo = request.RequestRocket.RequestGameInfo;
+                clientRequest.Pilot.JackpotsInfo = request.RequestRocket.RequestJackpotsInfo;
+                clientRequest.Pilot.PlayersInfo = request.RequestRocket.RequestPlayersInfo;
+                clientRequest.Pilot.CurrentBetsInfo = request.RequestRocket.RequestCurrentBets;
+                clientRequest.Pilot.HistoryInfo = request.RequestRocket.RequestHistoryInfo;
             }
 
-            return r;
+            return clientRequest;
         }
 
         public override MwResponse ToResponse(PClientResponse response)
         {
-            var r = base.ToResponse(response);
+            var mwResponse = base.ToResponse(response);
             if (response.Pilot == null)
             {
-                return r;
+                return mwResponse;
             }
 
-            r.ResponseRocket = new MwRocketResponse
+            mwResponse.ResponseRocket = new MwRocketResponse
             {
                 GameModule = PModule.PGamesPilot,
                 GameInfo = ConvertInfo(response.Pilot.Info),
@@ -58,12 +58,12 @@ namespace SolreTec.Common.Internal.Client
                 CanceledBet = ConvertCancelBet(response.Pilot.UnBet),
                 Bet = ConvertBet(response.Pilot.Bet),
                 TakenBet = ConvertTakeBet(response.Pilot.Take),
-                History = response.Pilot.History.Select(h => h).ToArray(),
+                History = response.Pilot.History.ToArray(),
                 RoundBets = response.Pilot.Bots.Select(ConvertRoundBet).ToArray(),
                 Ping = response.Pilot.Ping == null ? null : new PPing {Time = response.Pilot.Ping.Time}
             };
 
-            return r;
+            return mwResponse;
         }
 
         private MwTakeBet ConvertTakeBet(PPilotTake take)
@@ -129,35 +129,35 @@ namespace SolreTec.Common.Internal.Client
             }
         }
 
-        private MwGameInfo ConvertInfo(PPilotInfo i)
+        private MwGameInfo ConvertInfo(PPilotInfo info)
         {
-            if (i == null)
+            if (info == null)
             {
                 return null;
             }
 
             return new MwGameInfo
             {
-                AvailableBets = i.Bets.Select(b => (int) b).ToArray(),
-                ValueFormat = i.ValueFormat,
-                Messages = i.Message.ToList(),
-                StateName = i.StateName,
-                Language = i.Language,
-                LogoUrl = i.LogoUrl,
-                DisableLogo = i.DisableLogo,
-                ShowDisclaimer = i.ShowDisclaimer,
-                BannerUrl = i.BannerUrl,
-                Referrer = (long) i.Referrer,
-                Flags = i.Flags.ToList(),
-                IsLightBlockHomePlay = i.IsLightBlockHomePlay,
-                IsHardBlockHomePlay = i.IsHardBlockHomePlay,
-                DefaultBet = (int) i.DefaultBet,
-                Skin = i.CustomSkin != null
+                AvailableBets = info.Bets.Select(b => (int) b).ToArray(),
+                ValueFormat = info.ValueFormat,
+                Messages = info.Message.ToList(),
+                StateName = info.StateName,
+                Language = info.Language,
+                LogoUrl = info.LogoUrl,
+                DisableLogo = info.DisableLogo,
+                ShowDisclaimer = info.ShowDisclaimer,
+                BannerUrl = info.BannerUrl,
+                Referrer = (long) info.Referrer,
+                Flags = info.Flags.ToList(),
+                IsLightBlockHomePlay = info.IsLightBlockHomePlay,
+                IsHardBlockHomePlay = info.IsHardBlockHomePlay,
+                DefaultBet = (int) info.DefaultBet,
+                Skin = info.CustomSkin != null
                     ? new MwGameSkin
                     {
-                        BackgroundSkin = i.CustomSkin.Background,
-                        MainSkin = i.CustomSkin.RocketSkin,
-                        SkinElements = i.CustomSkin.RocketElements.ToArray()
+                        BackgroundSkin = info.CustomSkin.Background,
+                        MainSkin = info.CustomSkin.RocketSkin,
+                        SkinElements = info.CustomSkin.RocketElements.ToArray()
                     }
                     : null
             };
@@ -186,41 +186,41 @@ namespace SolreTec.Common.Internal.Client
             };
         }
 
-        private MwBet ConvertBet(PPilotBet b)
+        private MwBet ConvertBet(PPilotBet bet)
         {
-            if (b == null)
+            if (bet == null)
             {
                 return null;
             }
 
             return new MwBet
             {
-                Place = (int) b.Place,
-                Bet = (long) b.Bet,
-                BetId = (long) b.Id,
-                Win = (long) b.Win,
-                Kf = (long) b.Kf,
-                StateId = (long) b.StateId,
-                IsLucky = b.IsLucky,
-                Status = ConvertBetStatus(b.Status)
+                Place = (int) bet.Place,
+                Bet = (long) bet.Bet,
+                BetId = (long) bet.Id,
+                Win = (long) bet.Win,
+                Kf = (long) bet.Kf,
+                StateId = (long) bet.StateId,
+                IsLucky = bet.IsLucky,
+                Status = ConvertBetStatus(bet.Status)
             };
         }
 
-        private PPilotBet ConvertBet(MwBet b)
+        private PPilotBet ConvertBet(MwBet bet)
         {
-            if (b == null)
+            if (bet == null)
             {
                 return null;
             }
 
             return new PPilotBet
             {
-                Place = (uint) b.Place,
-                Bet = (ulong) b.Bet,
-                Id = (ulong) b.BetId,
-                Win = (ulong) b.Win,
-                Kf = (ulong) b.Kf,
-                StateId = (ulong) b.StateId
+                Place = (uint) bet.Place,
+                Bet = (ulong) bet.Bet,
+                Id = (ulong) bet.BetId,
+                Win = (ulong) bet.Win,
+                Kf = (ulong) bet.Kf,
+                StateId = (ulong) bet.StateId
             };
         }
 

@@ -15,38 +15,38 @@ namespace SolreTec.Common.Internal.Client
     {
         public virtual PWebModuleRequest ToRequest(MwRequest request)
         {
-            var a = new PWebModuleRequest();
+            var webRequest = new PWebModuleRequest();
 
             if (request.Trx != null)
             {
-                a.Trx = new Guid(request.Trx.ToByteArray()).ToString();
+                webRequest.Trx = new Guid(request.Trx.ToByteArray()).ToString();
             }
 
             if (request.Token != null)
             {
-                a.Token = org.ElvoMex.Tools.KeyGenUtils.ToKeyString(request.Token);
+                webRequest.Token = org.ElvoMex.Tools.KeyGenUtils.ToKeyString(request.Token);
             }
 
             if (request.PlayersCount != null)
             {
-                a.PlaceCount = request.PlayersCount.PlayerCount;
+                webRequest.PlaceCount = request.PlayersCount.PlayerCount;
             }
 
-            a.Place = (uint)request.PlaceId;
+            webRequest.Place = (uint)request.PlaceId;
 
-            if (string.IsNullOrEmpty(a.Method))
+            if (string.IsNullOrEmpty(webRequest.Method))
             {
-                a.Method = "init";
+                webRequest.Method = "init";
             }
 
-            return a;
+            return webRequest;
         }
 
         public virtual  MwResponse ToResponse(PWebModuleResponse response, PWebModuleRequest request = null)
         {
-            var a = new MwResponse
+            var mwResponse = new MwResponse
             {
-                Trx = Google.Protobuf.ByteString.CopyFrom(Guid.Parse(response.Trx).ToByteArray()),
+                Trx = ByteString.CopyFrom(Guid.Parse(response.Trx).ToByteArray()),
                 Status = response.Code == 200 ? PStatus.Ok : PStatus.Error,
                 StatusDescription = response.Error,
                 Balances = new RepeatedField<PBalance>()
@@ -54,18 +54,18 @@ namespace SolreTec.Common.Internal.Client
 
             if (response.MultiHandBalances != null)
             {
-                a.Balances.Add(response.MultiHandBalances.Balances.Select(ConvertBalanceFromWeb));
+                mwResponse.Balances.Add(response.MultiHandBalances.Balances.Select(ConvertBalanceFromWeb));
             }
             else if (response.Balance != null)
             {
-                a.Currency = response.Balance.Currency;
-                a.Balances.Add(ConvertBalanceFromWeb(response.Balance));
+                mwResponse.Currency = response.Balance.Currency;
+                mwResponse.Balances.Add(ConvertBalanceFromWeb(response.Balance));
             }
 
-            return a;
+            return mwResponse;
         }
 
-        public virtual MwResponse EventToResponse(PWebModuleEvent response)
+        public virtual MwResponse EventToResponse(PWebModuleEvent webEvent)
         {
             return new MwResponse
             {

@@ -11,53 +11,53 @@ namespace SolreTec.Common.Internal.Client
     {
         public override PWebModuleRequest ToRequest(MwRequest request)
         {
-            var r = base.ToRequest(request);
+            var webRequest = base.ToRequest(request);
             if (request.RequestRocket != null)
             {
                 if (request.RequestRocket.PlaceBet != null)
                 {
-                    r.Place = (uint) request.RequestRocket.PlaceBet.Place;
-                    r.Bet = (ulong) request.RequestRocket.PlaceBet.Bet;
-                    r.AutoTakeKf = request.RequestRocket.PlaceBet.Kf;
-                    r.Method = "bet";
+                    webRequest.Place = (uint) request.RequestRocket.PlaceBet.Place;
+                    webRequest.Bet = (ulong) request.RequestRocket.PlaceBet.Bet;
+                    webRequest.AutoTakeKf = request.RequestRocket.PlaceBet.Kf;
+                    webRequest.Method = "bet";
                 }
                 else if (request.RequestRocket.CancelBet != null)
                 {
-                    r.Place = (uint) request.RequestRocket.CancelBet.Place;
-                    r.Method = "cancel_bet";
+                    webRequest.Place = (uint) request.RequestRocket.CancelBet.Place;
+                    webRequest.Method = "cancel_bet";
                 }
                 else if (request.RequestRocket.TakeBet != null)
                 {
-                    r.Place = (uint) request.RequestRocket.TakeBet.Place;
-                    r.Method = "take";
+                    webRequest.Place = (uint) request.RequestRocket.TakeBet.Place;
+                    webRequest.Method = "take";
                 }
                 else
                 {
-                    r.Method = "init";
+                    webRequest.Method = "init";
                 }
             }
 
-            return r;
+            return webRequest;
         }
 
         public override MwResponse ToResponse(PWebModuleResponse response, PWebModuleRequest request = null)
         {
-            var r = base.ToResponse(response);
+            var mwResponse = base.ToResponse(response);
 
-            r.ResponseRocket = new MwRocketResponse();
-            r.ResponseRocket.GameModule = PModule.PGamesPilot;
-            r.ResponseRocket.GameInfo = ConvertInfo(response.Info);
-            r.ResponseRocket.GameState = ConvertState(response.RocketGeneratorState, response.ServerTime);
-            r.ResponseRocket.GameStatus = ConvertResponseStatus((int) response.Code, response.Error);
-            r.ResponseRocket.GameStatusDescription = response.Error;
-            r.ResponseRocket.Jackpots = ConvertJackpots(response.LocalJackpots);
-            r.ResponseRocket.History = response.RocketGeneratorState?.History.Reverse().ToArray();
+            mwResponse.ResponseRocket = new MwRocketResponse();
+            mwResponse.ResponseRocket.GameModule = PModule.PGamesPilot;
+            mwResponse.ResponseRocket.GameInfo = ConvertInfo(response.Info);
+            mwResponse.ResponseRocket.GameState = ConvertState(response.RocketGeneratorState, response.ServerTime);
+            mwResponse.ResponseRocket.GameStatus = ConvertResponseStatus((int) response.Code, response.Error);
+            mwResponse.ResponseRocket.GameStatusDescription = response.Error;
+            mwResponse.ResponseRocket.Jackpots = ConvertJackpots(response.LocalJackpots);
+            mwResponse.ResponseRocket.History = response.RocketGeneratorState?.History.Reverse().ToArray();
 
-            r.GameEvent = ConvertResponseToGameEvents(response);
+            mwResponse.GameEvent = ConvertResponseToGameEvents(response);
             
             if (response.RocketModuleState != null)
             {
-                r.ResponseRocket.CurrentBets = ConvertBets(response.RocketModuleState.Places);
+                mwResponse.ResponseRocket.CurrentBets = ConvertBets(response.RocketModuleState.Places);
 
                 if (request != null)
                 {
@@ -65,13 +65,13 @@ namespace SolreTec.Common.Internal.Client
                     {
                         case "bet":
                         {
-                            r.ResponseRocket.Bet = ConvertBet(response.RocketModuleState.Places.FirstOrDefault(p =>
+                            mwResponse.ResponseRocket.Bet = ConvertBet(response.RocketModuleState.Places.FirstOrDefault(p =>
                                 p.Place == request.Place && p.Round == response.RocketGeneratorState?.Round));
                             break;
                         }
                         case "take":
                         {
-                            r.ResponseRocket.Bet = ConvertBet(response.RocketModuleState.Places.FirstOrDefault(p =>
+                            mwResponse.ResponseRocket.Bet = ConvertBet(response.RocketModuleState.Places.FirstOrDefault(p =>
                                 p.Place == request.Place && p.Round == response.RocketGeneratorState?.Round));
                             break;
                         }
@@ -79,24 +79,24 @@ namespace SolreTec.Common.Internal.Client
                 }
             }
 
-            return r;
+            return mwResponse;
         }
 
-        public override MwResponse EventToResponse(PWebModuleEvent response)
+        public override MwResponse EventToResponse(PWebModuleEvent webEvent)
         {
-            var r = base.EventToResponse(response);
+            var mwResponse = base.EventToResponse(webEvent);
 
-            r.ResponseRocket = new MwRocketResponse();
-            r.GameModule = PModule.PGamesPilot;
-            if (response.RocketGeneratorState != null)
+            mwResponse.ResponseRocket = new MwRocketResponse();
+            mwResponse.GameModule = PModule.PGamesPilot;
+            if (webEvent.RocketGeneratorState != null)
             {
-                r.ResponseRocket.GameState = ConvertState(response.RocketGeneratorState, response.ServerTime);
-                r.ResponseRocket.GameStatus = ConvertResponseStatus(response.RocketGeneratorState.Error);
-                r.ResponseRocket.GameStatusDescription = response.RocketGeneratorState.Error;
-                r.ResponseRocket.History = response.RocketGeneratorState?.History.Reverse().ToArray();
+                mwResponse.ResponseRocket.GameState = ConvertState(webEvent.RocketGeneratorState, webEvent.ServerTime);
+                mwResponse.ResponseRocket.GameStatus = ConvertResponseStatus(webEvent.RocketGeneratorState.Error);
+                mwResponse.ResponseRocket.GameStatusDescription = webEvent.RocketGeneratorState.Error;
+                mwResponse.ResponseRocket.History = webEvent.RocketGeneratorState?.History.Reverse().ToArray();
             }
 
-            return r;
+            return mwResponse;
         }
 
         private MwBet ConvertBet(PModuleRocketPlaceState placeBet)
@@ -117,9 +117,9 @@ namespace SolreTec.Common.Internal.Client
             };
         }
 
-        private MwBetStatus ConvertBetStatus(PRocketPlacePhases pRocketPlacePhases)
+        private MwBetStatus ConvertBetStatus(PRocketPlacePhases phase)
         {
-            switch (pRocketPlacePhases)
+            switch (phase)
             {
                 case PRocketPlacePhases.Bet:
                     return MwBetStatus.Accept;
@@ -141,17 +141,17 @@ namespace SolreTec.Common.Internal.Client
             return bets.Select(ConvertBet).ToArray();
         }
         
-        private MwGameInfo ConvertInfo(PWebInfo i)
+        private MwGameInfo ConvertInfo(PWebInfo info)
         {
-            if (i == null)
+            if (info == null)
             {
                 return null;
             }
 
             return new MwGameInfo
             {
-                AvailableBets = i.Bets.Select(b => (int) b).ToArray(),
-                ValueFormat = i.CreditsFormat.Replace("credits", "Value").Replace("currency", "Cur"),
+                AvailableBets = info.Bets.Select(b => (int) b).ToArray(),
+                ValueFormat = info.CreditsFormat.Replace("credits", "Value").Replace("currency", "Cur"),
                 Language = "en"
             };
         }
