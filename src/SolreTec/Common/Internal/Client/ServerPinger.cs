@@ -220,11 +220,11 @@ namespace SolreTec.Common.Internal.Client
                 {
                     if (response.Ping == null || response.Ping.Time == 0)
                     {
-                        throw new Exception($"Invalid ping response");
+                        throw new Exception("Invalid ping response");
                     }
-                    var serverTime = DateTime.Now;
-                    DateTime deviceTime = DateTime.FromFileTime((long)response.Ping.Time);
-                    return (long)(serverTime - deviceTime).TotalMilliseconds;
+                    var receivedTime = DateTime.Now;
+                    DateTime sentTime = DateTime.FromFileTime((long)response.Ping.Time);
+                    return (long)(receivedTime - sentTime).TotalMilliseconds;
                 })
                 .Timeout(TimeSpan.FromMilliseconds(_config.PingTimeout))
                 .Subscribe(
