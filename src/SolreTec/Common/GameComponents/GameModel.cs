@@ -86,10 +86,10 @@ namespace SolreTec.Common.GameComponents
         }
 
 
-        private void OnBalanceOffsetChanged(int i)
+        private void OnBalanceOffsetChanged(int index)
         {
-            Set(CommonUtils.Field(i, "Balance"),
-                GetLong(CommonUtils.Field(i, "BalanceReal")) + GetLong(CommonUtils.Field(i, "BalanceOffset")));
+            Set(CommonUtils.Field(index, "Balance"),
+                GetLong(CommonUtils.Field(index, "BalanceReal")) + GetLong(CommonUtils.Field(index, "BalanceOffset")));
         }
 
         #endregion

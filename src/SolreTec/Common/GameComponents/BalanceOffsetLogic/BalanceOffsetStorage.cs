@@ -20,7 +20,7 @@ namespace SolreTec.Common.GameComponents.BalanceOffsetLogic
             _balanceOffsetField = balanceOffsetField;
         }
 
-        public long GetBalanceOffset(EBalanceOffset type, int place) => _offsets.TryGetValue((place, type), out long v) ? v : 0;
+        public long GetBalanceOffset(EBalanceOffset type, int place) => _offsets.TryGetValue((place, type), out long offset) ? offset : 0;
 
         public void SetBalanceOffset(EBalanceOffset type, long value, int place)
         {

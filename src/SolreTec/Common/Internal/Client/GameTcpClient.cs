@@ -27,9 +27,9 @@ namespace SolreTec.Common.Internal.Client
             _converter = converter;
             OnReceive = response =>
             {
-                var c = _converter();
-                if (c != null)
-                    OnReceiveResponse?.Invoke(c.ToResponse(response));
+                var converter = _converter();
+                if (converter != null)
+                    OnReceiveResponse?.Invoke(converter.ToResponse(response));
             };
         }
 

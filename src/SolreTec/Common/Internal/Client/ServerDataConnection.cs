@@ -24,10 +24,10 @@ namespace SolreTec.Common.Internal.Client
             if (obj == null || GetType() != obj.GetType())
                 return false;
 
-            var v = (ServerDataConnection)obj;
-            return AddressTcp.Equals(v.AddressTcp) &&
-                   AddressUpdate.Equals(v.AddressUpdate) &&
-                   PortTcp.Equals(v.PortTcp);
+            var other = (ServerDataConnection)obj;
+            return AddressTcp.Equals(other.AddressTcp) &&
+                   AddressUpdate.Equals(other.AddressUpdate) &&
+                   PortTcp.Equals(other.PortTcp);
         }
 
         public override int GetHashCode()
