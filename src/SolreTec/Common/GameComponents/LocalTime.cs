@@ -18,11 +18,11 @@ namespace SolreTec.Common.GameComponents
 
         public LocalTime()
         {
-            AddStart(AwakeThis);
+            AddStart(StartThis);
             AddLoop(RefreshThis, 1, -1);
         }
 
-        private void AwakeThis()
+        private void StartThis()
         {
             _text = GetComponent<TMP_Text>();
         }
