@@ -124,16 +124,16 @@ namespace SolreTec.Common.Tools.CacheDeviceNames
 
         public PDeviceNames GetNotCachedNames()
         {
-            var p = new PDeviceNames();
+            var names = new PDeviceNames();
             foreach (var kv in _notFoundDeviceIds)
             {
                 if (_notFoundDeviceIds[kv.Key] == null) continue;
                 foreach (var id in _notFoundDeviceIds[kv.Key])
-                    p.DeviceIds.Add(new PDeviceId
+                    names.DeviceIds.Add(new PDeviceId
                         { ClientId = kv.Key, DeviceId = id });
             }
 
-            return p;
+            return names;
         }
 
         #endregion
@@ -162,15 +162,15 @@ namespace SolreTec.Common.Tools.CacheDeviceNames
             if (!DataSaver.IsExists(_path)) return;
             try
             {
-                var modules = DataSaver.Load<List<DeviceIdName>>(_path, EnableCrypto) ??
+                var savedNames = DataSaver.Load<List<DeviceIdName>>(_path, EnableCrypto) ??
                               new List<DeviceIdName>();
                 var newModules = new Dictionary<PClient, Dictionary<ulong, DeviceIdName>>();
 
-                foreach (var module in modules)
+                foreach (var deviceIdName in savedNames)
                 {
-                    if (!newModules.ContainsKey(module.ClientType))
-                        newModules[module.ClientType] = new Dictionary<ulong, DeviceIdName>();
-                    newModules[module.ClientType][module.DeviceId] = module;
+                    if (!newModules.ContainsKey(deviceIdName.ClientType))
+                        newModules[deviceIdName.ClientType] = new Dictionary<ulong, DeviceIdName>();
+                    newModules[deviceIdName.ClientType][deviceIdName.DeviceId] = deviceIdName;
                 }
 
                 _modules = newModules;
@@ -185,14 +185,14 @@ namespace SolreTec.Common.Tools.CacheDeviceNames
         {
             try
             {
-                var modules = new List<DeviceIdName>();
+                var savedNames = new List<DeviceIdName>();
                 foreach (var kv in _modules)
-                    modules.AddRange(kv.Value.Values.Where(d => !string.IsNullOrEmpty(d.DeviceName)));
+                    savedNames.AddRange(kv.Value.Values.Where(d => !string.IsNullOrEmpty(d.DeviceName)));
 
-                if (modules.Count == 0)
+                if (savedNames.Count == 0)
                     return;
 
-                DataSaver.Save(modules, _path, EnableCrypto);
+                DataSaver.Save(savedNames, _path, EnableCrypto);
                 _needSave = false;
                 _timeLastSave = DateTime.Now;
             }

@@ -5,18 +5,18 @@ namespace SolreTec.Common.Tools.CacheDeviceNames
 {
     public class TestDeviceNamesCache : MonoBehaviour
     {
-        private DeviceNamesCache dnc;
+        private DeviceNamesCache _cache;
 
         private void Start()
         {
-            dnc = new DeviceNamesCache(true);
+            _cache = new DeviceNamesCache(true);
         }
 
         private void Update()
         {
-            foreach (var request in dnc.GetRequests())
+            foreach (var request in _cache.GetRequests())
             {
-                dnc.UpdateNameId(request.Client, request.Id, $"Player{Time.time}");
+                _cache.UpdateNameId(request.Client, request.Id, $"Player{Time.time}");
             }
         }
 
@@ -24,23 +24,23 @@ namespace SolreTec.Common.Tools.CacheDeviceNames
         {
             for (int i = 0; i < count; i++)
             {
-                dnc.GetName(((PClient[])System.Enum.GetValues(typeof(PClient)))[Random.Range(0, System.Enum.GetValues(typeof(PClient)).Length)], (ulong)Random.Range(0, int.MaxValue));
+                _cache.GetName(((PClient[])System.Enum.GetValues(typeof(PClient)))[Random.Range(0, System.Enum.GetValues(typeof(PClient)).Length)], (ulong)Random.Range(0, int.MaxValue));
             }
         }
 
         public void GetName(PClient client, ulong id)
         {
-            dnc.GetName(client, id);
+            _cache.GetName(client, id);
         }
 
         public void SaveCache()
         {
-            dnc.SaveCache();
+            _cache.SaveCache();
         }
 
         public void LoadCache()
         {
-            dnc.LoadCache();
+            _cache.LoadCache();
         }
     }
 }
