@@ -285,16 +285,16 @@ namespace SolreTec.TestBots
             var resultAll = new System.Text.StringBuilder();
 
             var stats = CalculateStats();
-            var deviceStats = CalculateDeviceStats(resultAll);
-            var deviceStatsString = TotalStatsToString(stats);
-            var deviceBetsString = GetResultReport(stats);
+            CalculateDeviceStats(resultAll);
+            var playerStatsString = TotalStatsToString(stats);
+            var resultReportString = GetResultReport(stats);
             
             resultAll.AppendLine(GetMainData());
-            resultAll.AppendLine(deviceStatsString);
-            resultAll.AppendLine(deviceBetsString);
+            resultAll.AppendLine(playerStatsString);
+            resultAll.AppendLine(resultReportString);
 
-            _playerStats.text = deviceStatsString;
-            _gameResultStats.text = deviceBetsString;
+            _playerStats.text = playerStatsString;
+            _gameResultStats.text = resultReportString;
             
             UpdatePlayerStates(resultAll);
 
