@@ -559,28 +559,28 @@ namespace SolreTec.TestBots
 
             if (emptyUFOList.Count > 0)
             {
-                result["EmptyUFOAvarage"] = (long)emptyUFOList.Sum() / emptyUFOList.Count;
+                result["EmptyUFOAvarage"] = emptyUFOList.Sum() / emptyUFOList.Count;
                 result["EmptyUFOMin"] = emptyUFOList.Min();
                 result["EmptyUFOMax"] = emptyUFOList.Max();
             }
 
             if (fakeUFOList.Count > 0)
             {
-                result["FakeUFOAvarage"] = (long)fakeUFOList.Sum() / fakeUFOList.Count;
+                result["FakeUFOAvarage"] = fakeUFOList.Sum() / fakeUFOList.Count;
                 result["FakeUFOMin"] = fakeUFOList.Min();
                 result["FakeUFOMax"] = fakeUFOList.Max();
             }
 
             if (ufoWinList.Count > 0)
             {
-                result["UFOWinAvarage"] = (long)ufoWinList.Sum() / ufoWinList.Count;
+                result["UFOWinAvarage"] = ufoWinList.Sum() / ufoWinList.Count;
                 result["UFOWinMin"] = ufoWinList.Min();
                 result["UFOWinMax"] = ufoWinList.Max();
             }
 
             if (jackpotUFOList.Count > 0)
             {
-                result["JackpotUFOAvarage"] = (long)jackpotUFOList.Sum() / jackpotUFOList.Count;
+                result["JackpotUFOAvarage"] = jackpotUFOList.Sum() / jackpotUFOList.Count;
             }
 
             foreach (var pair in result.OrderBy(k => k.Key, StringComparer.Ordinal))
