@@ -773,13 +773,13 @@ namespace SolreTec.TestBots
             var count = tcps.Count;
             if (count == 0) return;
 
-            var continued = tcps.Sum(s => s.TransportConnected);
-            var interrupted = tcps.Sum(s => s.TransportDisconnected);
+            var connected = tcps.Sum(s => s.TransportConnected);
+            var disconnected = tcps.Sum(s => s.TransportDisconnected);
             var pingResponse = tcps.Average(s => s.PingResponse.AveragePing);
             var pingComplete = tcps.Average(s => s.PingComplete.AveragePing);
             var pingResponseMaxAvg = tcps.Average(s => s.PingResponse.MaxPing);
             var pingCompleteMaxAvg = tcps.Average(s => s.PingComplete.MaxPing);
-            var pingResponeMax = tcps.Max(s => s.PingResponse.MaxPing);
+            var pingResponseMax = tcps.Max(s => s.PingResponse.MaxPing);
             var pingCompleteMax = tcps.Max(s => s.PingComplete.MaxPing);
             var reqAvg = (int)Math.Round(tcps.Average(s => s.RequestSizeHandler.AverageSize));
             var reqMax = tcps.Max(s => s.RequestSizeHandler.MaxSize);
@@ -796,13 +796,13 @@ namespace SolreTec.TestBots
 
             foreach (var sb in sbs)
             {
-                sb.Append("TransportConnected: ").Append(continued.ToString("N0")).AppendLine();
-                sb.Append("TransportDisconnected: ").Append(interrupted.ToString("N0")).AppendLine();
+                sb.Append("TransportConnected: ").Append(connected.ToString("N0")).AppendLine();
+                sb.Append("TransportDisconnected: ").Append(disconnected.ToString("N0")).AppendLine();
                 sb.Append("PingResponse: ").Append(pingResponse.ToString("N0")).AppendLine();
                 sb.Append("PingComplete: ").Append(pingComplete.ToString("N0")).AppendLine();
                 sb.Append("PingResponseMaxAvg: ").Append(pingResponseMaxAvg.ToString("N0")).AppendLine();
                 sb.Append("PingCompleteMaxAvg: ").Append(pingCompleteMaxAvg.ToString("N0")).AppendLine();
-                sb.Append("PingResponseMax: ").Append(pingResponeMax.ToString("N0")).AppendLine();
+                sb.Append("PingResponseMax: ").Append(pingResponseMax.ToString("N0")).AppendLine();
                 sb.Append("PingCompleteMax: ").Append(pingCompleteMax.ToString("N0")).AppendLine();
                 sb.Append("RequestSizeAverage: ").Append(reqAvg.ToString("N0")).AppendLine();
                 sb.Append("RequestSizeMax: ").Append(reqMax.ToString("N0")).AppendLine();
