@@ -221,8 +221,8 @@ namespace SolreTec.TestBots
                     if (accountId == 0 && trimmed.StartsWith("\"account_id\""))
                     {
                         var parts = trimmed.Split(':');
-                        if (parts.Length > 1 && int.TryParse(parts[1].Trim().TrimEnd(','), out var val))
-                            accountId = val;
+                        if (parts.Length > 1 && int.TryParse(parts[1].Trim().TrimEnd(','), out var parsedId))
+                            accountId = parsedId;
                     }
                     else if (trimmed.StartsWith("\"token\""))
                     {
