@@ -132,7 +132,7 @@ namespace SolreTec.TestBots
                     throw new GameTcpException<PStatus>(res.Status, res.StatusDescription);
 
                 if (req.Connection?.Type == PRequestType.Subscribe) IsFirstRequestAfterConnect = false;
-                if (res.DeviceId > 0) this.DeviceId = res.DeviceId;
+                if (res.DeviceId > 0) DeviceId = res.DeviceId;
                 return res;
             });
         }
