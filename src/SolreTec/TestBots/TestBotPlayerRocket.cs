@@ -20,7 +20,7 @@ namespace SolreTec.TestBots
 
         private List<int> _needBets = new List<int>();
         private long _takeKf = 0;
-        public MwBet CurrentBet => Model.Get<MwBet>($"P{PlayerIndex}PilotBet", (MwBet) null);
+        public MwBet CurrentBet => Model.Get<MwBet>($"P{PlayerIndex}PilotBet", null);
 
         public TestBotPlayerRocket(int place, DynamicModel model, ITestBotGameClient gameClient, FastLogger logger) : base(place, model, gameClient, logger){}
         
@@ -113,7 +113,7 @@ namespace SolreTec.TestBots
                 case "Play":
                     if (TestCfg.Settings.TakeByKf)
                     {
-                        _takeKf = (long)UnityEngine.Random.Range((float)TestCfg.Settings.MinTakeKf, (float)TestCfg.Settings.MaxTakeKf);
+                        _takeKf = (long)UnityEngine.Random.Range(TestCfg.Settings.MinTakeKf, TestCfg.Settings.MaxTakeKf);
                     }
                     else
                     {
