@@ -70,8 +70,8 @@ namespace SolreTec.TestBots
                         {
                             _needBets.Clear();
                             _needBets.AddRange(from x in betArray where x <= balance && x >= TestCfg.Settings.MinBet && x <= TestCfg.Settings.MaxBet select x);
-                            var id = UnityEngine.Random.Range(0, _needBets.Count);
-                            needBet = _needBets[id];
+                            var index = UnityEngine.Random.Range(0, _needBets.Count);
+                            needBet = _needBets[index];
                         }
 
                         Model.Set($"P{Place}Bet", needBet);
