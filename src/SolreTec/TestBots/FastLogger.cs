@@ -282,16 +282,16 @@ namespace SolreTec.TestBots
             sb.Append('{');
             sb.Append("\"ts\":").Append(e.ts).Append(',');
             sb.Append("\"accountId\":").Append(e.accountId).Append(',');
-            sb.Append("\"token\":\"").Append(E(e.token)).Append("\",");
+            sb.Append("\"token\":\"").Append(Escape(e.token)).Append("\",");
             sb.Append("\"player\":").Append(e.player).Append(',');
-            sb.Append("\"key\":\"").Append(E(e.key)).Append("\",");
+            sb.Append("\"key\":\"").Append(Escape(e.key)).Append("\",");
             sb.Append("\"value\":").Append(e.value).Append(',');
-            sb.Append("\"payload\":\"").Append(E(e.payload ?? string.Empty)).Append("\",");
-            sb.Append("\"level\":\"").Append(E(e.level)).Append("\"");
+            sb.Append("\"payload\":\"").Append(Escape(e.payload ?? string.Empty)).Append("\",");
+            sb.Append("\"level\":\"").Append(Escape(e.level)).Append("\"");
             sb.Append('}');
         }
 
-        private static string E(string s)
+        private static string Escape(string s)
         {
             if (string.IsNullOrEmpty(s)) return string.Empty;
             var sb = new StringBuilder(s.Length + 8);
