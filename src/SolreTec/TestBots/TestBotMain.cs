@@ -470,11 +470,11 @@ namespace SolreTec.TestBots
             if (placeBetSum == 0)
                 return;
 
-            long bonus = takeBetWin + eventJackpotSum + eventJackpotGlobalSum;
+            long winWithJackpots = takeBetWin + eventJackpotSum + eventJackpotGlobalSum;
 
             // RTP
             double rtp = placeBetSum > 0 ? (double)takeBetWin / placeBetSum * 100.0 : 0.0;
-            double rtpAll = placeBetSum > 0 ? (double)bonus / placeBetSum * 100.0 : 0.0;
+            double rtpAll = placeBetSum > 0 ? (double)winWithJackpots / placeBetSum * 100.0 : 0.0;
 
             if (rtp < _rtpMin)
             {
@@ -487,7 +487,7 @@ namespace SolreTec.TestBots
             {
                 _rtpAllMin = rtpAll;
                 result["PlaceBetSumRTPMinAll"] = placeBetSum;
-                result["TakeBetWinRTPMinAll"] = bonus;
+                result["TakeBetWinRTPMinAll"] = winWithJackpots;
             }
 
             if (rtp > _rtpMax)
@@ -501,7 +501,7 @@ namespace SolreTec.TestBots
             {
                 _rtpAllMax = rtpAll;
                 result["PlaceBetSumRTPMaxAll"] = placeBetSum;
-                result["TakeBetWinRTPMaxAll"] = bonus;
+                result["TakeBetWinRTPMaxAll"] = winWithJackpots;
             }
         }
 
@@ -640,13 +640,13 @@ namespace SolreTec.TestBots
 
             // RTP
             double rtp = placeBetSum > 0 ? (double)takeBetWin / placeBetSum * 100.0 : 0.0;
-            double bonusRTP = placeBetSumRTPMin > 0 ? (double)takeBetWinRTPMin / placeBetSumRTPMin * 100.0 : 0.0;
-            double bonusRTPMax = placeBetSumRTPMax > 0 ? (double)takeBetWinRTPMax / placeBetSumRTPMax * 100.0 : 0.0;
+            double rtpMin = placeBetSumRTPMin > 0 ? (double)takeBetWinRTPMin / placeBetSumRTPMin * 100.0 : 0.0;
+            double rtpMax = placeBetSumRTPMax > 0 ? (double)takeBetWinRTPMax / placeBetSumRTPMax * 100.0 : 0.0;
 
-            long bonus = takeBetWin + jp + jpglobal;
-            double rtpAll = placeBetSum > 0 ? (double)bonus / placeBetSum * 100.0 : 0.0;
-            double bonusRTPAll = placeBetSumRTPMinAll > 0 ? (double)takeBetWinRTPMinAll / placeBetSumRTPMinAll * 100.0 : 0.0;
-            double bonusRTPMaxAll = placeBetSumRTPMaxAll > 0 ? (double)takeBetWinRTPMaxAll / placeBetSumRTPMaxAll * 100.0 : 0.0;
+            long winWithJackpots = takeBetWin + jp + jpglobal;
+            double rtpAll = placeBetSum > 0 ? (double)winWithJackpots / placeBetSum * 100.0 : 0.0;
+            double rtpAllMin = placeBetSumRTPMinAll > 0 ? (double)takeBetWinRTPMinAll / placeBetSumRTPMinAll * 100.0 : 0.0;
+            double rtpAllMax = placeBetSumRTPMaxAll > 0 ? (double)takeBetWinRTPMaxAll / placeBetSumRTPMaxAll * 100.0 : 0.0;
             
             double luckyRate = placeBetSuccess > 0 ? (double)lucky / placeBetSuccess * 100.0 : 0.0;
             
@@ -657,12 +657,12 @@ namespace SolreTec.TestBots
             sb.Append("Bet Cancel: ").AppendFormat("{0:F2}%", cancelBetRate).AppendLine();
             
             sb.Append("BET RTP: ").AppendFormat("{0:F2}%", rtp).AppendLine();
-            sb.Append("BET RTP MIN: ").AppendFormat("{0:F2}%", bonusRTP).AppendLine();
-            sb.Append("BET RTP MAX: ").AppendFormat("{0:F2}%", bonusRTPMax).AppendLine();
+            sb.Append("BET RTP MIN: ").AppendFormat("{0:F2}%", rtpMin).AppendLine();
+            sb.Append("BET RTP MAX: ").AppendFormat("{0:F2}%", rtpMax).AppendLine();
 
             sb.Append("RTP with JP: ").AppendFormat("{0:F2}%", rtpAll).AppendLine();
-            sb.Append("RTP with JP MIN: ").AppendFormat("{0:F2}%", bonusRTPAll).AppendLine();
-            sb.Append("RTP with JP MAX: ").AppendFormat("{0:F2}%", bonusRTPMaxAll).AppendLine();
+            sb.Append("RTP with JP MIN: ").AppendFormat("{0:F2}%", rtpAllMin).AppendLine();
+            sb.Append("RTP with JP MAX: ").AppendFormat("{0:F2}%", rtpAllMax).AppendLine();
 
             return sb.ToString();
         }
