@@ -221,8 +221,8 @@ namespace SolreTec.TestBots
                     if (accountId == 0 && trimmed.StartsWith("\"account_id\""))
                     {
                         var parts = trimmed.Split(':');
-                        if (parts.Length > 1 && int.TryParse(parts[1].Trim().TrimEnd(','), out var val))
-                            accountId = val;
+                        if (parts.Length > 1 && int.TryParse(parts[1].Trim().TrimEnd(','), out var parsedId))
+                            accountId = parsedId;
                     }
                     else if (trimmed.StartsWith("\"token\""))
                     {
@@ -285,16 +285,16 @@ namespace SolreTec.TestBots
             var resultAll = new System.Text.StringBuilder();
 
             var stats = CalculateStats();
-            var deviceStats = CalculateDeviceStats(resultAll);
-            var deviceStatsString = TotalStatsToString(stats);
-            var deviceBetsString = GetResultReport(stats);
+            CalculateDeviceStats(resultAll);
+            var playerStatsString = TotalStatsToString(stats);
+            var resultReportString = GetResultReport(stats);
             
             resultAll.AppendLine(GetMainData());
-            resultAll.AppendLine(deviceStatsString);
-            resultAll.AppendLine(deviceBetsString);
+            resultAll.AppendLine(playerStatsString);
+            resultAll.AppendLine(resultReportString);
 
-            _playerStats.text = deviceStatsString;
-            _gameResultStats.text = deviceBetsString;
+            _playerStats.text = playerStatsString;
+            _gameResultStats.text = resultReportString;
             
             UpdatePlayerStates(resultAll);
 
@@ -470,11 +470,11 @@ namespace SolreTec.TestBots
             if (placeBetSum == 0)
                 return;
 
-            long bonus = takeBetWin + eventJackpotSum + eventJackpotGlobalSum;
+            long winWithJackpots = takeBetWin + eventJackpotSum + eventJackpotGlobalSum;
 
             // RTP
             double rtp = placeBetSum > 0 ? (double)takeBetWin / placeBetSum * 100.0 : 0.0;
-            double rtpAll = placeBetSum > 0 ? (double)bonus / placeBetSum * 100.0 : 0.0;
+            double rtpAll = placeBetSum > 0 ? (double)winWithJackpots / placeBetSum * 100.0 : 0.0;
 
             if (rtp < _rtpMin)
             {
@@ -487,7 +487,7 @@ namespace SolreTec.TestBots
             {
                 _rtpAllMin = rtpAll;
                 result["PlaceBetSumRTPMinAll"] = placeBetSum;
-                result["TakeBetWinRTPMinAll"] = bonus;
+                result["TakeBetWinRTPMinAll"] = winWithJackpots;
             }
 
             if (rtp > _rtpMax)
@@ -501,7 +501,7 @@ namespace SolreTec.TestBots
             {
                 _rtpAllMax = rtpAll;
                 result["PlaceBetSumRTPMaxAll"] = placeBetSum;
-                result["TakeBetWinRTPMaxAll"] = bonus;
+                result["TakeBetWinRTPMaxAll"] = winWithJackpots;
             }
         }
 
@@ -559,28 +559,28 @@ namespace SolreTec.TestBots
 
             if (emptyUFOList.Count > 0)
             {
-                result["EmptyUFOAvarage"] = (long)emptyUFOList.Sum() / emptyUFOList.Count;
+                result["EmptyUFOAvarage"] = emptyUFOList.Sum() / emptyUFOList.Count;
                 result["EmptyUFOMin"] = emptyUFOList.Min();
                 result["EmptyUFOMax"] = emptyUFOList.Max();
             }
 
             if (fakeUFOList.Count > 0)
             {
-                result["FakeUFOAvarage"] = (long)fakeUFOList.Sum() / fakeUFOList.Count;
+                result["FakeUFOAvarage"] = fakeUFOList.Sum() / fakeUFOList.Count;
                 result["FakeUFOMin"] = fakeUFOList.Min();
                 result["FakeUFOMax"] = fakeUFOList.Max();
             }
 
             if (ufoWinList.Count > 0)
             {
-                result["UFOWinAvarage"] = (long)ufoWinList.Sum() / ufoWinList.Count;
+                result["UFOWinAvarage"] = ufoWinList.Sum() / ufoWinList.Count;
                 result["UFOWinMin"] = ufoWinList.Min();
                 result["UFOWinMax"] = ufoWinList.Max();
             }
 
             if (jackpotUFOList.Count > 0)
             {
-                result["JackpotUFOAvarage"] = (long)jackpotUFOList.Sum() / jackpotUFOList.Count;
+                result["JackpotUFOAvarage"] = jackpotUFOList.Sum() / jackpotUFOList.Count;
             }
 
             foreach (var pair in result.OrderBy(k => k.Key, StringComparer.Ordinal))
@@ -640,13 +640,13 @@ namespace SolreTec.TestBots
 
             // RTP
             double rtp = placeBetSum > 0 ? (double)takeBetWin / placeBetSum * 100.0 : 0.0;
-            double bonusRTP = placeBetSumRTPMin > 0 ? (double)takeBetWinRTPMin / placeBetSumRTPMin * 100.0 : 0.0;
-            double bonusRTPMax = placeBetSumRTPMax > 0 ? (double)takeBetWinRTPMax / placeBetSumRTPMax * 100.0 : 0.0;
+            double rtpMin = placeBetSumRTPMin > 0 ? (double)takeBetWinRTPMin / placeBetSumRTPMin * 100.0 : 0.0;
+            double rtpMax = placeBetSumRTPMax > 0 ? (double)takeBetWinRTPMax / placeBetSumRTPMax * 100.0 : 0.0;
 
-            long bonus = takeBetWin + jp + jpglobal;
-            double rtpAll = placeBetSum > 0 ? (double)bonus / placeBetSum * 100.0 : 0.0;
-            double bonusRTPAll = placeBetSumRTPMinAll > 0 ? (double)takeBetWinRTPMinAll / placeBetSumRTPMinAll * 100.0 : 0.0;
-            double bonusRTPMaxAll = placeBetSumRTPMaxAll > 0 ? (double)takeBetWinRTPMaxAll / placeBetSumRTPMaxAll * 100.0 : 0.0;
+            long winWithJackpots = takeBetWin + jp + jpglobal;
+            double rtpAll = placeBetSum > 0 ? (double)winWithJackpots / placeBetSum * 100.0 : 0.0;
+            double rtpAllMin = placeBetSumRTPMinAll > 0 ? (double)takeBetWinRTPMinAll / placeBetSumRTPMinAll * 100.0 : 0.0;
+            double rtpAllMax = placeBetSumRTPMaxAll > 0 ? (double)takeBetWinRTPMaxAll / placeBetSumRTPMaxAll * 100.0 : 0.0;
             
             double luckyRate = placeBetSuccess > 0 ? (double)lucky / placeBetSuccess * 100.0 : 0.0;
             
@@ -657,12 +657,12 @@ namespace SolreTec.TestBots
             sb.Append("Bet Cancel: ").AppendFormat("{0:F2}%", cancelBetRate).AppendLine();
             
             sb.Append("BET RTP: ").AppendFormat("{0:F2}%", rtp).AppendLine();
-            sb.Append("BET RTP MIN: ").AppendFormat("{0:F2}%", bonusRTP).AppendLine();
-            sb.Append("BET RTP MAX: ").AppendFormat("{0:F2}%", bonusRTPMax).AppendLine();
+            sb.Append("BET RTP MIN: ").AppendFormat("{0:F2}%", rtpMin).AppendLine();
+            sb.Append("BET RTP MAX: ").AppendFormat("{0:F2}%", rtpMax).AppendLine();
 
             sb.Append("RTP with JP: ").AppendFormat("{0:F2}%", rtpAll).AppendLine();
-            sb.Append("RTP with JP MIN: ").AppendFormat("{0:F2}%", bonusRTPAll).AppendLine();
-            sb.Append("RTP with JP MAX: ").AppendFormat("{0:F2}%", bonusRTPMaxAll).AppendLine();
+            sb.Append("RTP with JP MIN: ").AppendFormat("{0:F2}%", rtpAllMin).AppendLine();
+            sb.Append("RTP with JP MAX: ").AppendFormat("{0:F2}%", rtpAllMax).AppendLine();
 
             return sb.ToString();
         }
@@ -773,13 +773,13 @@ namespace SolreTec.TestBots
             var count = tcps.Count;
             if (count == 0) return;
 
-            var continued = tcps.Sum(s => s.TransportConnected);
-            var interrupted = tcps.Sum(s => s.TransportDisconnected);
+            var connected = tcps.Sum(s => s.TransportConnected);
+            var disconnected = tcps.Sum(s => s.TransportDisconnected);
             var pingResponse = tcps.Average(s => s.PingResponse.AveragePing);
             var pingComplete = tcps.Average(s => s.PingComplete.AveragePing);
             var pingResponseMaxAvg = tcps.Average(s => s.PingResponse.MaxPing);
             var pingCompleteMaxAvg = tcps.Average(s => s.PingComplete.MaxPing);
-            var pingResponeMax = tcps.Max(s => s.PingResponse.MaxPing);
+            var pingResponseMax = tcps.Max(s => s.PingResponse.MaxPing);
             var pingCompleteMax = tcps.Max(s => s.PingComplete.MaxPing);
             var reqAvg = (int)Math.Round(tcps.Average(s => s.RequestSizeHandler.AverageSize));
             var reqMax = tcps.Max(s => s.RequestSizeHandler.MaxSize);
@@ -796,13 +796,13 @@ namespace SolreTec.TestBots
 
             foreach (var sb in sbs)
             {
-                sb.Append("TransportConnected: ").Append(continued.ToString("N0")).AppendLine();
-                sb.Append("TransportDisconnected: ").Append(interrupted.ToString("N0")).AppendLine();
+                sb.Append("TransportConnected: ").Append(connected.ToString("N0")).AppendLine();
+                sb.Append("TransportDisconnected: ").Append(disconnected.ToString("N0")).AppendLine();
                 sb.Append("PingResponse: ").Append(pingResponse.ToString("N0")).AppendLine();
                 sb.Append("PingComplete: ").Append(pingComplete.ToString("N0")).AppendLine();
                 sb.Append("PingResponseMaxAvg: ").Append(pingResponseMaxAvg.ToString("N0")).AppendLine();
                 sb.Append("PingCompleteMaxAvg: ").Append(pingCompleteMaxAvg.ToString("N0")).AppendLine();
-                sb.Append("PingResponseMax: ").Append(pingResponeMax.ToString("N0")).AppendLine();
+                sb.Append("PingResponseMax: ").Append(pingResponseMax.ToString("N0")).AppendLine();
                 sb.Append("PingCompleteMax: ").Append(pingCompleteMax.ToString("N0")).AppendLine();
                 sb.Append("RequestSizeAverage: ").Append(reqAvg.ToString("N0")).AppendLine();
                 sb.Append("RequestSizeMax: ").Append(reqMax.ToString("N0")).AppendLine();
