@@ -44,7 +44,7 @@ namespace RocketGame.UI.Players
 
         protected override BalanceOffsetStorage BalanceOffsetStorage => Model.Get<BalanceOffsetStorage>(CommonUtils.FieldBalance(Index, "BalanceOffsetStorage"));
 
-        protected override bool OuterBalanceBalanceBlock => Model.GetBool(CommonUtils.Field(Index, "BalanceUpdateBlock"));
+        protected override bool OuterBalanceUpdateBlock => Model.GetBool(CommonUtils.Field(Index, "BalanceUpdateBlock"));
 
         #endregion
 

@@ -30,10 +30,10 @@ namespace SolreTec.Common.GameComponents.Players
 
         protected abstract string Currency { get; }
         protected abstract long Balance { get; }
-        protected abstract bool OuterBalanceBalanceBlock { get; }
+        protected abstract bool OuterBalanceUpdateBlock { get; }
         protected abstract BalanceOffsetStorage BalanceOffsetStorage { get; }
 
-        private bool BalanceUpdateBlock => OuterBalanceBalanceBlock || _localBalanceUpdateBlock;
+        private bool BalanceUpdateBlock => OuterBalanceUpdateBlock || _localBalanceUpdateBlock;
 
         #endregion
         
