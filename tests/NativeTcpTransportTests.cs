@@ -80,9 +80,10 @@ namespace Tests
                         for (int i = 0; i < 3; i++) transport.Reconnect();
                         Until.True(() => transport.IsConnected(), Step, what: "connect");
                         var settle = DateTime.Now.AddMilliseconds(300);
-                        Until.True(() => DateTime.Now > settle, Step);
-                        int open = peers.FindAll(p => !(p.Client.Poll(0, SelectMode.SelectRead) && p.Client.Available == 0)).Count;
-                        Assert.Equal((1, 1), (connects, open));
+                        // A worker left behind may still be connected for a moment before it closes its client.
+                        int Open() => peers.FindAll(p => !(p.Client.Poll(0, SelectMode.SelectRead) && p.Client.Available == 0)).Count;
+                        Until.True(() => DateTime.Now > settle && Open() == 1, Step, what: "one open connection");
+                        Assert.Equal(1, connects);
                     }
                     finally
                     {

@@ -273,7 +273,12 @@ namespace org.ElvoMex.Internal.Transports
             TcpClient client = null;
             try
             {
-                CloseConnection();
+                lock (_clientLock)
+                {
+                    if (connectId != _connectId)
+                        return;
+                    CloseConnection();
+                }
 
                 client = new TcpClient
                 {
