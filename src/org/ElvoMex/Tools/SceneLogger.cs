@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using org.ElvoMex.Core;  // Using your own Log system
+using org.ElvoMex.Core;
 
 namespace org.ElvoMex.Tools
 {
@@ -17,7 +17,7 @@ namespace org.ElvoMex.Tools
         {
             // Logged before LoadScene, so the request always appears ahead of the "Swap Scene"
             // entry that the load triggers.
-            Log.Info("Start Load Scene " + loadScene);  // Log the scene loading using your custom Log
+            Log.Info("Start Load Scene " + loadScene);
             SceneManager.LoadScene(loadScene);  // Use SceneManager to load the scene
         }
 
@@ -57,7 +57,7 @@ namespace org.ElvoMex.Tools
         // Event handler for when the active scene changes
         private void ChangeSceneLog(Scene sOld, Scene sNew)
         {
-            // Log scene change using your custom Log
+            // Log scene change
             Log.Info($"Swap Scene from [{sOld.name}] to [{sNew.name}]");
         }
     }

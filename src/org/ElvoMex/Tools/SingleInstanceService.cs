@@ -1,5 +1,5 @@
 using System;
-using org.ElvoMex.Core;  // Using your own logging and monitoring system
+using org.ElvoMex.Core;
 using UniRx;  // For reactive programming
 using UnityEngine;  // For Unity components
 

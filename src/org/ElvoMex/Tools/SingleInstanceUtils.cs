@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using UniRx;
-using org.ElvoMex.Core;  // Using the custom Log system
+using org.ElvoMex.Core;
 
 namespace org.ElvoMex.Tools
 {
@@ -50,11 +50,11 @@ namespace org.ElvoMex.Tools
 
                 if (myProcesses.Length == 0)
                 {
-                    Log.Info("No other instances found");  // Use Log.Info for logging
+                    Log.Info("No other instances found");
                     return;
                 }
 
-                Log.Info($"Found {myProcesses.Length} other instance(s), terminating...");  // Use Log.Info for logging
+                Log.Info($"Found {myProcesses.Length} other instance(s), terminating...");
 
                 // Terminate all other instances simultaneously with a 2-second timeout
                 Observable.WhenAll(myProcesses.Select(process =>
